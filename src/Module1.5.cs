@@ -1,0 +1,1432 @@
+internal partial class Module1
+{
+	internal static unsafe int GetZoneLayoutTypeId(ZoneLayout* self)
+	{
+		return 7079803;
+	}
+
+	internal static unsafe void* DeleteZoneLayout(ZoneLayout* self, uint flags)
+	{
+		adys(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)288);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetPageZoneLayoutTypeId(PageZoneLayout* self)
+	{
+		return 18050001;
+	}
+
+	internal static unsafe void* DeleteIgnorePropertiesDlg(IgnorePropertiesDlg* self, uint flags)
+	{
+		aecw(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)712);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetDataLocator(DataLocator* self)
+	{
+		wvu(self, 0L);
+	}
+
+	internal static unsafe void ClearRemnantInfoCache(RemnantInfoCache* self)
+	{
+		aaym((CacheBase*)self, 0);
+	}
+
+	internal static unsafe RemnantInfoCache* AssignRemnantInfoCache(RemnantInfoCache* self, RemnantInfoCache* source)
+	{
+		zlb((CacheBase*)self, (CacheBase*)source);
+		return self;
+	}
+
+	internal static unsafe int GetTextObjectDefaultFlag(TextObject* self, int id)
+	{
+		return 1;
+	}
+
+	internal static unsafe MapReal* GetTextObjectRealValue(TextObject* self, MapReal* result, int id, int which, ObjectProperties* prop)
+	{
+		*(double*)result = 0.0;
+		return result;
+	}
+
+	internal static unsafe int GetTextObjectIntValue(TextObject* self, int id, int which)
+	{
+		return 0;
+	}
+
+	internal static unsafe UnitType* GetTextObjectUnitValue(TextObject* self, UnitType* result, int id)
+	{
+		aedg(result, 983040U);
+		return result;
+	}
+
+	internal static unsafe void ApplyTextObjectProperties(TextObject* self, ObjectProperties* properties)
+	{
+	}
+
+	internal static unsafe int GetTextObjectState(TextObject* self)
+	{
+		return 0;
+	}
+
+	internal static unsafe int PassTextObjectOption(TextObject* self, int option)
+	{
+		return option;
+	}
+
+	internal static unsafe int PassTextObjectIndex(TextObject* self, int index)
+	{
+		return index;
+	}
+
+	internal static unsafe int GetTextObjectZero(TextObject* self)
+	{
+		return 0;
+	}
+
+	internal static unsafe int GetReportColumnTypeId(ReportColumn* self)
+	{
+		return 1301981;
+	}
+
+	internal static unsafe int GetReportMakerTypeId(ReportMaker* self)
+	{
+		return 1301983;
+	}
+
+	internal static unsafe int GetDesignReportFlags(DesignReportBase* self)
+	{
+		return 0;
+	}
+
+	internal static unsafe char* GetDesignReportName(DesignReportBase* self)
+	{
+		return null;
+	}
+
+	internal static unsafe PrintJobType GetDesignReportJobType(DesignReportBase* self)
+	{
+		return (PrintJobType)0;
+	}
+
+	internal static unsafe int GetDesignReportZero(DesignReportBase* self)
+	{
+		return 0;
+	}
+
+	internal static unsafe void* DeleteDesignReportBase(DesignReportBase* self, uint flags)
+	{
+		adqv(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)928);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe char* GetDesignReportItemName(DesignReportItem* self)
+	{
+		return defItemReport;
+	}
+
+	internal static unsafe PrintJobType GetDesignReportItemJobType(DesignReportItem* self)
+	{
+		return (PrintJobType)2;
+	}
+
+	internal static unsafe void ResetDesignReportItem(DesignReportItem* self)
+	{
+		adqv((DesignReportBase*)self);
+	}
+
+	internal static unsafe DesignReportItem* AssignDesignReportItem(DesignReportItem* self, DesignReportItem* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe DesignReportItem* CopyDesignReportItem(DesignReportItem* self, DesignReportItem* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteDesignReportItem(DesignReportItem* self, uint flags)
+	{
+		adqv((DesignReportBase*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)928);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe char* GetAncillaryReportName(DesignReportAncillary* self)
+	{
+		return defAncillaryReport;
+	}
+
+	internal static unsafe PrintJobType GetAncillaryReportJobType(DesignReportAncillary* self)
+	{
+		return (PrintJobType)14;
+	}
+
+	internal static unsafe void ResetDesignReportAncillary(DesignReportAncillary* self)
+	{
+		adqv((DesignReportBase*)self);
+	}
+
+	internal static unsafe DesignReportAncillary* AssignDesignReportAncillary(DesignReportAncillary* self, DesignReportAncillary* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe DesignReportAncillary* CopyDesignReportAncillary(DesignReportAncillary* self, DesignReportAncillary* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteDesignReportAncillary(DesignReportAncillary* self, uint flags)
+	{
+		adqv((DesignReportBase*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)928);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe char* GetNestReportName(DesignReportNest* self)
+	{
+		return defNestReport;
+	}
+
+	internal static unsafe PrintJobType GetNestReportJobType(DesignReportNest* self)
+	{
+		return (PrintJobType)4;
+	}
+
+	internal static unsafe void ResetDesignReportNest(DesignReportNest* self)
+	{
+		adqv((DesignReportBase*)self);
+	}
+
+	internal static unsafe DesignReportNest* AssignDesignReportNest(DesignReportNest* self, DesignReportNest* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe DesignReportNest* CopyDesignReportNest(DesignReportNest* self, DesignReportNest* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteDesignReportNest(DesignReportNest* self, uint flags)
+	{
+		adqv((DesignReportBase*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)928);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe char* GetLinearNestReportName(DesignReportLinearNest* self)
+	{
+		return defLinearNestReport;
+	}
+
+	internal static unsafe PrintJobType GetLinearNestReportJobType(DesignReportLinearNest* self)
+	{
+		return (PrintJobType)16;
+	}
+
+	internal static unsafe void ResetDesignReportLinearNest(DesignReportLinearNest* self)
+	{
+		adqv((DesignReportBase*)self);
+	}
+
+	internal static unsafe DesignReportLinearNest* AssignDesignReportLinearNest(DesignReportLinearNest* self, DesignReportLinearNest* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe DesignReportLinearNest* CopyDesignReportLinearNest(DesignReportLinearNest* self, DesignReportLinearNest* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteDesignReportLinearNest(DesignReportLinearNest* self, uint flags)
+	{
+		adqv((DesignReportBase*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)928);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe char* GetPartReportName(DesignReportPart* self)
+	{
+		return defPartReport;
+	}
+
+	internal static unsafe PrintJobType GetPartReportJobType(DesignReportPart* self)
+	{
+		return (PrintJobType)5;
+	}
+
+	internal static unsafe void ResetDesignReportPart(DesignReportPart* self)
+	{
+		adqv((DesignReportBase*)self);
+	}
+
+	internal static unsafe DesignReportPart* AssignDesignReportPart(DesignReportPart* self, DesignReportPart* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe DesignReportPart* CopyDesignReportPart(DesignReportPart* self, DesignReportPart* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteDesignReportPart(DesignReportPart* self, uint flags)
+	{
+		adqv((DesignReportBase*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)928);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe char* GetMachineUseReportName(DesignReportMachineUse* self)
+	{
+		return defMachineUseReport;
+	}
+
+	internal static unsafe PrintJobType GetMachineUseReportJobType(DesignReportMachineUse* self)
+	{
+		return (PrintJobType)6;
+	}
+
+	internal static unsafe void ResetDesignReportMachineUse(DesignReportMachineUse* self)
+	{
+		adqv((DesignReportBase*)self);
+	}
+
+	internal static unsafe DesignReportMachineUse* AssignDesignReportMachineUse(DesignReportMachineUse* self, DesignReportMachineUse* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe DesignReportMachineUse* CopyDesignReportMachineUse(DesignReportMachineUse* self, DesignReportMachineUse* source)
+	{
+		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteDesignReportMachineUse(DesignReportMachineUse* self, uint flags)
+	{
+		adqv((DesignReportBase*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)928);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetWorksheetInfoTypeId(WorksheetInfo* self)
+	{
+		return 10129801;
+	}
+
+	internal static unsafe void InitWorksheetInfo(WorksheetInfo* self)
+	{
+		wzg(self, (PrintJobType)0, 0L);
+	}
+
+	internal static unsafe void* DeleteWorksheetInfo(WorksheetInfo* self, uint flags)
+	{
+		adnn(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1328);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void InitPrintInfo(PrintInfo* self)
+	{
+		wzp(self, 0L, 0);
+	}
+
+	internal static unsafe void* DeleteNestPrintSetup(NestPrintSetup* self, uint flags)
+	{
+		adxo(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)904);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetEditLayout(EditLayout* self)
+	{
+	}
+
+	internal static unsafe void ClearEditLayout(EditLayout* self)
+	{
+	}
+
+	internal static unsafe void* DeleteEditLayout(EditLayout* self, uint flags)
+	{
+		aeak(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)848);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteEditLabelLayout(EditLabelLayout* self, uint flags)
+	{
+		aeai(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1232);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteEditWorksheets(EditWorksheets* self, uint flags)
+	{
+		adsl(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)2304);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteBatchPrintJob(BatchPrintJob* self, uint flags)
+	{
+		adpa(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)920);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteChangeOrderList(ChangeOrderList* self, uint flags)
+	{
+		adow(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)880);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetCustomOrderListTypeId(CustomOrderList* self)
+	{
+		return 20109801;
+	}
+
+	internal static unsafe void* DeleteEditCustomOrderList(EditCustomOrderList* self, uint flags)
+	{
+		adsv(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1104);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetItemFolderTypeId(ItemFolder* self)
+	{
+		return 14050301;
+	}
+
+	internal static unsafe void* DeleteItemFolder(ItemFolder* self, uint flags)
+	{
+		xbm(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)112);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetItemDirectoriesTypeId(ItemDirectories* self)
+	{
+		return 14050302;
+	}
+
+	internal static unsafe void* DeleteItemDirectories(ItemDirectories* self, uint flags)
+	{
+		adsh(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)176);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetPageTreeViewDefault(PageTreeView* self)
+	{
+		return adzw(self, 0L);
+	}
+
+	internal static unsafe void* DeletePageTreeView(PageTreeView* self, uint flags)
+	{
+		adzx(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)672);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeletePageViewItem(PageViewItem* self, uint flags)
+	{
+		adpr(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)200);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetPageViewInfoTypeId(PageViewInfo* self)
+	{
+		return 8189801;
+	}
+
+	internal static unsafe void* DeletePageView(PageView* self, uint flags)
+	{
+		adrz(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1552);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteBrowseItemFolder(BrowseItemFolder* self, uint flags)
+	{
+		aedf(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)872);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetSaveToItemFolder(SaveToItemFolder* self)
+	{
+		aedf((BrowseItemFolder*)self);
+	}
+
+	internal static unsafe SaveToItemFolder* AssignSaveToItemFolder(SaveToItemFolder* self, SaveToItemFolder* source)
+	{
+		xdk((BrowseItemFolder*)self, (BrowseItemFolder*)source);
+		return self;
+	}
+
+	internal static unsafe SaveToItemFolder* CopySaveToItemFolder(SaveToItemFolder* self, SaveToItemFolder* source)
+	{
+		xdk((BrowseItemFolder*)self, (BrowseItemFolder*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteSaveToItemFolder(SaveToItemFolder* self, uint flags)
+	{
+		aedf((BrowseItemFolder*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)872);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetQuickItemManagerTypeId(QuickItemManager* self)
+	{
+		return 103042302;
+	}
+
+	internal static unsafe void ResetLineSegExpansion(LineSegExpansion* self)
+	{
+		xdv(self, -1, 0L, 0L);
+	}
+
+	internal static unsafe int GetLineSegmentTypeId(LineSegment* self)
+	{
+		return 2090909;
+	}
+
+	internal static unsafe void ResetLineSegment(LineSegment* self)
+	{
+		xeb(self, 0);
+	}
+
+	internal static unsafe void* DeleteLineSegment(LineSegment* self, uint flags)
+	{
+		xej(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)384);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetMultipleServiceLineTypeId(MultipleServiceLineObj* self)
+	{
+		return 1090909;
+	}
+
+	internal static unsafe void* DeleteMultipleServiceLineObj(MultipleServiceLineObj* self, uint flags)
+	{
+		adyy(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)312);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteJobDXFExport(JobDXFExport* self, uint flags)
+	{
+		xfv(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)88);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetJobEditNest(JobEditNest* self)
+	{
+		xga(self, 0L);
+	}
+
+	internal static unsafe void* DeleteJobImportItem(JobImportItem* self, uint flags)
+	{
+		xgl(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)128);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetJobInfoTypeId(JobInfo* self)
+	{
+		return 1300996;
+	}
+
+	internal static unsafe void ResetJobInfo(JobInfo* self)
+	{
+		adro(self, 0L);
+	}
+
+	internal static unsafe void ResetNCPartBatch(NCPartBatch* self)
+	{
+		xhb(self, 0U, 0);
+	}
+
+	internal static unsafe void* DeleteNCRequestForm(NCRequestForm* self, uint flags)
+	{
+		xhe(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)784);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetJobSelNodeTypeId(JobSelNode* self)
+	{
+		return 27050801;
+	}
+
+	internal static unsafe Storable* CreateJobSelNode()
+	{
+		ulong size = 40UL;
+		JobSelNode* node = (JobSelNode*)@new(size);
+		bool constructed = false;
+		Storable* result;
+		try
+		{
+			if (node != null)
+			{
+				result = (Storable*)xhm(node, 0);
+				constructed = true;
+			}
+			else
+			{
+				result = null;
+				constructed = true;
+			}
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)node, size);
+			}
+		}
+		return result;
+	}
+
+	internal static unsafe int JobSelNodesEqual(JobSelNode* self, JobSelNode* other)
+	{
+		return (xho(self, other) == 0) ? 1 : 0;
+	}
+
+	internal static unsafe void ResetJobSelNode(JobSelNode* self)
+	{
+		xhm(self, 0);
+	}
+
+	internal static unsafe int GetJobSelSetTypeId(JobSelSet* self)
+	{
+		return 27050802;
+	}
+
+	internal static unsafe void ResetJobSelSet(JobSelSet* self)
+	{
+		xhw(self, 0L);
+	}
+
+	internal static unsafe int GetJobErrNodeTypeId(JobErrNode* self)
+	{
+		return 29050801;
+	}
+
+	internal static unsafe int CompareJobErrNodes(JobErrNode* self, JobErrNode* other)
+	{
+		return adoz(self, other);
+	}
+
+	internal static unsafe int JobErrNodesNotEqual(JobErrNode* self, JobErrNode* other)
+	{
+		return (adoz(self, other) == 0) ? 1 : 0;
+	}
+
+	internal static unsafe void ResetJobErrNode(JobErrNode* self)
+	{
+		xih(self, 0);
+	}
+
+	internal static unsafe void* DeleteJobErrNode(JobErrNode* self, uint flags)
+	{
+		xil(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)184);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetFabricationJobTypeId(FabricationJob* self)
+	{
+		return 2180996;
+	}
+
+	internal static unsafe void* DeleteFabricationJob(FabricationJob* self, uint flags)
+	{
+		admz(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)2960);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetJobTotalsInfoTypeId(JobTotalsInfo* self)
+	{
+		return 25110201;
+	}
+
+	internal static unsafe int GetEstDuctConfigTypeId(EstDuctConfig* self)
+	{
+		return 2000021001;
+	}
+
+	internal static unsafe void ResetNomStraightList(NomStraightList* self)
+	{
+		aawq((StraightListBase*)self, 0);
+	}
+
+	internal static unsafe NomStraightList* AssignNomStraightList(NomStraightList* self, NomStraightList* source)
+	{
+		zjd((StraightListBase*)self, (StraightListBase*)source);
+		return self;
+	}
+
+	internal static unsafe int GetBatchImporterResult(BatchImporter* self)
+	{
+		return adrr((KameleonReader*)self);
+	}
+
+	internal static unsafe int ImportBatchFile(BatchImporter* self, char* filename)
+	{
+		return adrs((KameleonReader*)self, filename);
+	}
+
+	internal static unsafe void ResetBatchImporter(BatchImporter* self)
+	{
+		xks(self, 0L);
+	}
+
+	internal static unsafe void ResetPageScale(PageScale* self)
+	{
+		rzi((MapText*)self);
+	}
+
+	internal static unsafe void* DeleteProfiledBrowser(ProfiledBrowser* self, uint flags)
+	{
+		adly(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)2040);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteEnterItem(EnterItem* self, uint flags)
+	{
+		adpo(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)912);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteItemPropertyPages(ItemPropertyPages* self, uint flags)
+	{
+		xls(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)4272);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteEnterCollection(EnterCollection* self, uint flags)
+	{
+		advh(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)4040);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteEnterCatLibrary(EnterCatLibrary* self, uint flags)
+	{
+		aduw(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)3976);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteEditMaintainedInfo(EditMaintainedInfo* self, uint flags)
+	{
+		xmi(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1040);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetExportTemplateTypeId(ExportTemplate* self)
+	{
+		return 29049902;
+	}
+
+	internal static unsafe void ResetExportTemplate(ExportTemplate* self)
+	{
+		xmu(self, -1, 0L);
+	}
+
+	internal static unsafe void* DeleteExportTemplate(ExportTemplate* self, uint flags)
+	{
+		adxj(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1712);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteExportDataWizard(ExportDataWizard* self, uint flags)
+	{
+		aeam(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)984);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetCustomControlLayoutTypeId(CustomControlLayout* self)
+	{
+		return 13090102;
+	}
+
+	internal static unsafe void* DeleteCustomEditJobInfo(CustomEditJobInfo* self, uint flags)
+	{
+		xnm(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1144);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe JobInfoStatuses* AssignJobInfoStatuses(JobInfoStatuses* self, JobInfoStatuses* source)
+	{
+		zzo((StatusListBase*)self, (StatusListBase*)source);
+		return self;
+	}
+
+	internal static unsafe JobInfoStatuses* CopyJobInfoStatuses(JobInfoStatuses* self, JobInfoStatuses* source)
+	{
+		zzo((StatusListBase*)self, (StatusListBase*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteMatchItemProperties(MatchItemProperties* self, uint flags)
+	{
+		xoc(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)968);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetPCFOptionsTypeId(PCFOptions* self)
+	{
+		return 112101601;
+	}
+
+	internal static unsafe Storable* CreatePCFOptions()
+	{
+		ulong size = 32UL;
+		PCFOptions* options = (PCFOptions*)@new(size);
+		bool constructed = false;
+		Storable* result;
+		try
+		{
+			if (options != null)
+			{
+				result = (Storable*)xoo(options);
+				constructed = true;
+			}
+			else
+			{
+				result = null;
+				constructed = true;
+			}
+		}
+		finally
+		{
+			if (!constructed)
+			{
+				delete((void*)options, size);
+			}
+		}
+		return result;
+	}
+
+	internal static unsafe void* DeletePCFOptions(PCFOptions* self, uint flags)
+	{
+		adoj(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)32);
+		}
+		return (void*)self;
+	}
+
+	internal unsafe static MapPropertyDef* AssignMapPropertyDef(MapPropertyDef* self, MapPropertyDef* source)
+	{
+		aedc((CustomOrderList*)self, (CustomOrderList*)source);
+		return self;
+	}
+
+	internal unsafe static MapPropertyDef* CopyMapPropertyDef(MapPropertyDef* self, MapPropertyDef* source)
+	{
+		aedc((CustomOrderList*)self, (CustomOrderList*)source);
+		return self;
+	}
+
+	internal unsafe static MapPropertyDef* AssignMapPropertyDefVariant(MapPropertyDef* self, MapPropertyDef* source)
+	{
+		aedd((CustomOrderList*)self, (CustomOrderList*)source);
+		return self;
+	}
+
+	internal unsafe static MapPropertyDef* CopyMapPropertyDefVariant(MapPropertyDef* self, MapPropertyDef* source)
+	{
+		aedd((CustomOrderList*)self, (CustomOrderList*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteExportPropertyWizard(ExportPropertyWizard* self, uint flags)
+	{
+		xox(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1184);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetAggregateLinks(AggregateLinks* self)
+	{
+		zha((LinkListBase*)self, 0);
+	}
+
+	internal static unsafe AggregateLinks* AssignAggregateLinks(AggregateLinks* self, AggregateLinks* source)
+	{
+		zgz((LinkListBase*)self, (LinkListBase*)source);
+		return self;
+	}
+
+	internal static unsafe AggregateLinks* CopyAggregateLinks(AggregateLinks* self, AggregateLinks* source)
+	{
+		zgz((LinkListBase*)self, (LinkListBase*)source);
+		return self;
+	}
+
+	internal static unsafe int GetMachiningOptionsTypeId(MachiningOptions* self)
+	{
+		return 100071301;
+	}
+
+	internal static unsafe void* DeleteMachiningOptions(MachiningOptions* self, uint flags)
+	{
+		aecp(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)56);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetStoredPartGroupTypeId(StoredPartGroup* self)
+	{
+		return 290601;
+	}
+
+	internal static unsafe int GetCutOrderListTypeId(CutOrderList* self)
+	{
+		return 1060008;
+	}
+
+	internal static unsafe int GetRotaryNestTypeId(RotaryNest* self)
+	{
+		return 22080902;
+	}
+
+	internal static unsafe int GetNestGroupTypeId(NestGroup* self)
+	{
+		return 1060009;
+	}
+
+	internal static unsafe void* DeleteNestGroup(NestGroup* self, uint flags)
+	{
+		adtw(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)360);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetDefineSheetOrder(DefineSheetOrder* self)
+	{
+		adow((ChangeOrderList*)self);
+	}
+
+	internal unsafe static DefineSheetOrder* AssignDefineSheetOrder(DefineSheetOrder* self, DefineSheetOrder* source)
+	{
+		xaw((ChangeOrderList*)self, (ChangeOrderList*)source);
+		return self;
+	}
+
+	internal unsafe static DefineSheetOrder* CopyDefineSheetOrder(DefineSheetOrder* self, DefineSheetOrder* source)
+	{
+		xaw((ChangeOrderList*)self, (ChangeOrderList*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteDefineSheetOrder(DefineSheetOrder* self, uint flags)
+	{
+		adow((ChangeOrderList*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)880);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetSheetArchiveTypeId(SheetArchive* self)
+	{
+		return 21070001;
+	}
+
+	internal static unsafe void* DeleteSheetArchive(SheetArchive* self, uint flags)
+	{
+		adub(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)1312);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetPostProcessorDll(PostProcessorDll* self)
+	{
+		xrh(self, 0L, 0);
+	}
+
+	internal static unsafe void ResetNCConfiguration(NCConfiguration* self)
+	{
+		adpb((StandardPropertyDialog*)self);
+	}
+
+	internal static unsafe void* DeleteNCConfiguration(NCConfiguration* self, uint flags)
+	{
+		adpb((StandardPropertyDialog*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)904);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetMachineCombo(MachineCombo* self)
+	{
+		ador((ComboBox*)self);
+	}
+
+	internal static unsafe void* DeleteMachineCombo(MachineCombo* self, uint flags)
+	{
+		ador((ComboBox*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)544);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetAutoNestPreferencesPage(AutoNestPreferencesPage* self)
+	{
+		adpp((PropertyPage*)self);
+	}
+
+	internal static unsafe void* DeleteAutoNestPreferencesPage(AutoNestPreferencesPage* self, uint flags)
+	{
+		adpp((PropertyPage*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)720);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetAutoNestRotaryOptions(AutoNestRotaryOptions* self)
+	{
+		adpp((PropertyPage*)self);
+	}
+
+	internal static unsafe void* DeleteAutoNestRotaryOptions(AutoNestRotaryOptions* self, uint flags)
+	{
+		adpp((PropertyPage*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)712);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteAutoNestShearOptions(AutoNestShearOptions* self, uint flags)
+	{
+		aduh(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)792);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteSelectMachineForSheet(SelectMachineForSheet* self, uint flags)
+	{
+		xso(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)944);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetTextdata(Textdata* self)
+	{
+		rzi((MapText*)self);
+	}
+
+	internal static unsafe void ResetBadToolInfo(BadToolInfo* self)
+	{
+		aatr((ToolInfoBase*)self, 0);
+	}
+
+	internal static unsafe BadToolInfo* AssignBadToolInfo(BadToolInfo* self, BadToolInfo* source)
+	{
+		zfz((ToolInfoBase*)self, (ToolInfoBase*)source);
+		return self;
+	}
+
+	internal static unsafe void* DeleteEditWorkShop(EditWorkShop* self, uint flags)
+	{
+		adli(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)816);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteEditFilters(EditFilters* self, uint flags)
+	{
+		adug(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)712);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteEditDecoilers(EditDecoilers* self, uint flags)
+	{
+		aebl(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)712);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetEditDecoilerMachine(EditDecoilerMachine* self)
+	{
+		adpb((StandardPropertyDialog*)self);
+	}
+
+	internal static unsafe void* DeleteEditDecoilerMachine(EditDecoilerMachine* self, uint flags)
+	{
+		adpb((StandardPropertyDialog*)self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)904);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteManToEstComparison(ManToEstComparison* self, uint flags)
+	{
+		adlq(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)968);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void ResetEstimatingQuote(EstimatingQuote* self)
+	{
+		aati((QuoteBase*)self, 0);
+	}
+
+	internal static unsafe void ResetBaseIOImport(BaseIOImport* self)
+	{
+	}
+
+	internal static unsafe void ClearBaseIOImport(BaseIOImport* self)
+	{
+	}
+
+	internal static unsafe void ShutdownBaseIOImport(BaseIOImport* self)
+	{
+	}
+
+	internal static unsafe int GetBaseIOImportResult(BaseIOImport* self)
+	{
+		return 0;
+	}
+
+	internal static unsafe int ProcessBaseIOImportDialog(BaseIOImport* self, PropertyDialog* pd, int saveDb)
+	{
+		return 0;
+	}
+
+	internal static unsafe int GetBaseIOImportNames(BaseIOImport* self, ImportNameList* importnames, ImportNameList* importexts)
+	{
+		return 0;
+	}
+
+	internal static unsafe int ImportBaseIOFile(BaseIOImport* self, char* filename, int filter)
+	{
+		return 0;
+	}
+
+	internal static unsafe int CheckBaseIOFile(BaseIOImport* self, char* filename)
+	{
+		return 0;
+	}
+
+	internal static unsafe void ReadBaseIODiskFile(BaseIOImport* self, DiskFile* df)
+	{
+	}
+
+	internal static unsafe void* DeleteIOTables(IOTables* self, uint flags)
+	{
+		aduf(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)800);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOSpecs(IOSpecs* self, uint flags)
+	{
+		advo(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOInsSpecs(IOInsSpecs* self, uint flags)
+	{
+		adua(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOConns(IOConns* self, uint flags)
+	{
+		advk(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOSeams(IOSeams* self, uint flags)
+	{
+		adox(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOStiffeners(IOStiffeners* self, uint flags)
+	{
+		aedl(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOSupports(IOSupports* self, uint flags)
+	{
+		adzj(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIODampers(IODampers* self, uint flags)
+	{
+		adyc(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOAirturns(IOAirturns* self, uint flags)
+	{
+		adzu(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOSplitters(IOSplitters* self, uint flags)
+	{
+		adqu(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe void* DeleteIOAncillary(IOAncillary* self, uint flags)
+	{
+		adno(self);
+		if ((flags & (uint)1) != 0U)
+		{
+			delete((void*)self, (ulong)776);
+		}
+		return (void*)self;
+	}
+
+	internal static unsafe int GetIODatabaseTypeId(IODatabase* self)
+	{
+		return 114121701;
+	}
+}
