@@ -9,7 +9,7 @@ internal unsafe partial class Module1
     internal static void* DeleteButton(Button* _this, uint flags)
     {
         // Button has no destructor of its own here, so it is torn down through the Control base.
-        DestructControl((Control*)_this);
+        DestroyControl((Control*)_this);
         if ((flags & 1u) != 0)
         {
             // The byte count must equal the size of the allocation; it is the same for any Button
@@ -78,12 +78,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void FinalizeCheckBox(CheckBox* _this)
     {
-        DestructControl((Control*)_this);
+        DestroyControl((Control*)_this);
     }
 
     internal static void* DeleteCheckBox(CheckBox* _this, uint flags)
     {
-        DestructControl((Control*)_this);
+        DestroyControl((Control*)_this);
         if ((flags & 1u) != 0)
         {
             delete(_this, 504uL);
@@ -196,12 +196,12 @@ internal unsafe partial class Module1
 
     internal static void FinalizeListBox(ListBox* _this)
     {
-        DestructControl((Control*)_this);
+        DestroyControl((Control*)_this);
     }
 
     internal static void* DeleteListBox(ListBox* _this, uint flags)
     {
-        DestructControl((Control*)_this);
+        DestroyControl((Control*)_this);
         if ((flags & 1u) != 0)
         {
             delete(_this, 504uL);
@@ -438,12 +438,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void FinalizeResizingDockablePane(ResizingDockablePane* _this)
     {
-        DestructPane((Pane*)_this);
+        DestroyPane((Pane*)_this);
     }
 
     internal static void* DeleteResizingDockablePane(ResizingDockablePane* _this, uint flags)
     {
-        DestructPane((Pane*)_this);
+        DestroyPane((Pane*)_this);
         if ((flags & 1u) != 0)
         {
             delete(_this, 448uL);
@@ -466,7 +466,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void FinalizeMapFile(MapFile* _this)
     {
-        DestructSimpleFile((SimpleFile*)_this);
+        DestroySimpleFile((SimpleFile*)_this);
     }
 
     /// <summary>
@@ -495,7 +495,7 @@ internal unsafe partial class Module1
 
     internal static void* DeleteMapFile(MapFile* _this, uint flags)
     {
-        DestructSimpleFile((SimpleFile*)_this);
+        DestroySimpleFile((SimpleFile*)_this);
         if ((flags & 1u) != 0)
         {
             delete(_this, 160uL);

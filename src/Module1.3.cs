@@ -255,7 +255,7 @@ internal partial class Module1
 
     /// <summary>
     /// Field count, label and version are reported together for the seam database. The label is the
-    /// entry at index 187 of the shared Dictionary, taken through aecz.
+    /// entry at index 187 of the shared Dictionary, taken through GetDictionaryText.
     /// </summary>
     internal static unsafe int GetSeamDatabaseFieldCount(SeamDatabase* self)
     {
@@ -264,7 +264,7 @@ internal partial class Module1
 
     internal static unsafe char* GetSeamDatabaseLabel(SeamDatabase* self)
     {
-        return aecz(Dictionary(), 187);
+        return GetDictionaryText(Dictionary(), 187);
     }
 
     internal static unsafe int GetSeamDatabaseVersion(SeamDatabase* self)
@@ -292,7 +292,7 @@ internal partial class Module1
 
     internal static unsafe char* GetNotchDatabaseLabel(NotchDatabase* self)
     {
-        return aecz(Dictionary(), 1163);
+        return GetDictionaryText(Dictionary(), 1163);
     }
 
     internal static unsafe int GetNotchDatabaseVersion(NotchDatabase* self)
@@ -431,7 +431,7 @@ internal partial class Module1
 
     internal static unsafe char* GetConnectorDatabaseLabel(ConnectorDatabase* self)
     {
-        return aecz(Dictionary(), 186);
+        return GetDictionaryText(Dictionary(), 186);
     }
 
     internal static unsafe int GetConnectorDatabaseVersion(ConnectorDatabase* self)
@@ -479,7 +479,7 @@ internal partial class Module1
 
     internal static unsafe char* GetStiffenerDatabaseLabel(StiffenerDatabase* self)
     {
-        return aecz(Dictionary(), 1537);
+        return GetDictionaryText(Dictionary(), 1537);
     }
 
     internal static unsafe int GetStiffenerDatabaseVersion(StiffenerDatabase* self)
@@ -532,7 +532,7 @@ internal partial class Module1
 
     internal static unsafe char* GetSplitterDatabaseLabel(SplitterDatabase* self)
     {
-        return aecz(Dictionary(), 68);
+        return GetDictionaryText(Dictionary(), 68);
     }
 
     internal static unsafe int GetSplitterDatabaseVersion(SplitterDatabase* self)
@@ -546,17 +546,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Reset and dispose both run txz on the record viewed as a DbEntry. The only extra step on
+    /// Reset and dispose both run DestructDbEntry on the record viewed as a DbEntry. The only extra step on
     /// disposal is freeing 280 bytes when bit 0 of flags is set.
     /// </summary>
     internal static unsafe void ResetAirturnInfo(AirturnInfo* self)
     {
-        txz((DbEntry*)self);
+        DestructDbEntry((DbEntry*)self);
     }
 
     internal static unsafe void* DisposeAirturnInfo(AirturnInfo* self, uint flags)
     {
-        txz((DbEntry*)self);
+        DestructDbEntry((DbEntry*)self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 280ul);
@@ -579,7 +579,7 @@ internal partial class Module1
 
     internal static unsafe char* GetAirturnDatabaseLabel(AirturnDatabase* self)
     {
-        return aecz(Dictionary(), 51);
+        return GetDictionaryText(Dictionary(), 51);
     }
 
     internal static unsafe int GetAirturnDatabaseVersion(AirturnDatabase* self)
@@ -637,7 +637,7 @@ internal partial class Module1
 
     internal static unsafe char* GetSupportDatabaseLabel(SupportDatabase* self)
     {
-        return aecz(Dictionary(), 2636);
+        return GetDictionaryText(Dictionary(), 2636);
     }
 
     internal static unsafe int GetSupportDatabaseVersion(SupportDatabase* self)

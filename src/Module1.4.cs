@@ -457,7 +457,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetNotesCombo(NotesCombo* combo)
     {
-        ador((ComboBox*)combo);
+        DestructComboBox((ComboBox*)combo);
     }
 
     /// <summary>
@@ -466,7 +466,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* FreeNotesCombo(NotesCombo* combo, uint flags)
     {
-        ador((ComboBox*)combo);
+        DestructComboBox((ComboBox*)combo);
         if ((flags & 1u) != 0u)
         {
             delete(combo, 544uL);
@@ -476,7 +476,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetItemSectionCombo(ItemSectionCombo* combo)
     {
-        adpk((ReportViewCombo*)combo);
+        DestructReportViewCombo((ReportViewCombo*)combo);
     }
 
     /// <summary>
@@ -484,7 +484,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* FreeItemSectionCombo(ItemSectionCombo* combo, uint flags)
     {
-        adpk((ReportViewCombo*)combo);
+        DestructReportViewCombo((ReportViewCombo*)combo);
         if ((flags & 1u) != 0u)
         {
             delete(combo, 672uL);
@@ -494,7 +494,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetNestingProperties(NestingProperties* page)
     {
-        adpp((PropertyPage*)page);
+        DestructPropertyPage((PropertyPage*)page);
     }
 
     /// <summary>
@@ -503,7 +503,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* FreeNestingProperties(NestingProperties* page, uint flags)
     {
-        adpp((PropertyPage*)page);
+        DestructPropertyPage((PropertyPage*)page);
         if ((flags & 1u) != 0u)
         {
             delete(page, 752uL);
@@ -513,12 +513,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetAutoStitchProperties(AutoStitchProperties* page)
     {
-        adpp((PropertyPage*)page);
+        DestructPropertyPage((PropertyPage*)page);
     }
 
     internal static unsafe void* FreeAutoStitchProperties(AutoStitchProperties* page, uint flags)
     {
-        adpp((PropertyPage*)page);
+        DestructPropertyPage((PropertyPage*)page);
         if ((flags & 1u) != 0u)
         {
             delete(page, 736uL);
@@ -528,12 +528,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetAutoNestOptionsPage(AutoNestOptionsPage* page)
     {
-        adpp((PropertyPage*)page);
+        DestructPropertyPage((PropertyPage*)page);
     }
 
     internal static unsafe void* FreeAutoNestOptionsPage(AutoNestOptionsPage* page, uint flags)
     {
-        adpp((PropertyPage*)page);
+        DestructPropertyPage((PropertyPage*)page);
         if ((flags & 1u) != 0u)
         {
             delete(page, 760uL);
@@ -543,12 +543,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetAutoNestMethodPage(AutoNestMethodPage* page)
     {
-        adpp((PropertyPage*)page);
+        DestructPropertyPage((PropertyPage*)page);
     }
 
     internal static unsafe void* FreeAutoNestMethodPage(AutoNestMethodPage* page, uint flags)
     {
-        adpp((PropertyPage*)page);
+        DestructPropertyPage((PropertyPage*)page);
         if ((flags & 1u) != 0u)
         {
             delete(page, 744uL);
@@ -581,12 +581,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetDisplayCostBreakdown(DisplayCostBreakdown* dialog)
     {
-        adsk((DialogFrame*)dialog);
+        DestroyDialogFrame((DialogFrame*)dialog);
     }
 
     internal static unsafe void* FreeDisplayCostBreakdown(DisplayCostBreakdown* dialog, uint flags)
     {
-        adsk((DialogFrame*)dialog);
+        DestroyDialogFrame((DialogFrame*)dialog);
         if ((flags & 1u) != 0u)
         {
             delete(dialog, 680uL);
@@ -606,12 +606,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetCustomTypeCombo(CustomTypeCombo* combo)
     {
-        ador((ComboBox*)combo);
+        DestructComboBox((ComboBox*)combo);
     }
 
     internal static unsafe void* FreeCustomTypeCombo(CustomTypeCombo* combo, uint flags)
     {
-        ador((ComboBox*)combo);
+        DestructComboBox((ComboBox*)combo);
         if ((flags & 1u) != 0u)
         {
             delete(combo, 544uL);
@@ -621,12 +621,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetServiceCombo(ServiceCombo* combo)
     {
-        adpk((ReportViewCombo*)combo);
+        DestructReportViewCombo((ReportViewCombo*)combo);
     }
 
     internal static unsafe void* FreeServiceCombo(ServiceCombo* combo, uint flags)
     {
-        adpk((ReportViewCombo*)combo);
+        DestructReportViewCombo((ReportViewCombo*)combo);
         if ((flags & 1u) != 0u)
         {
             delete(combo, 664uL);
@@ -636,12 +636,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetProfileSetup(ProfileSetup* dialog)
     {
-        adsk((DialogFrame*)dialog);
+        DestroyDialogFrame((DialogFrame*)dialog);
     }
 
     internal static unsafe void* FreeProfileSetup(ProfileSetup* dialog, uint flags)
     {
-        adsk((DialogFrame*)dialog);
+        DestroyDialogFrame((DialogFrame*)dialog);
         if ((flags & 1u) != 0u)
         {
             delete(dialog, 728uL);

@@ -801,7 +801,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetPageScale(PageScale* self)
 	{
-		rzi((MapText*)self);
+		DestroyText((MapText*)self);
 	}
 
 	internal static unsafe void* DeleteProfiledBrowser(ProfiledBrowser* self, uint flags)
@@ -1120,12 +1120,12 @@ internal partial class Module1
 
 	internal static unsafe void ResetNCConfiguration(NCConfiguration* self)
 	{
-		adpb((StandardPropertyDialog*)self);
+		DestructStandardPropertyDialog((StandardPropertyDialog*)self);
 	}
 
 	internal static unsafe void* DeleteNCConfiguration(NCConfiguration* self, uint flags)
 	{
-		adpb((StandardPropertyDialog*)self);
+		DestructStandardPropertyDialog((StandardPropertyDialog*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)904);
@@ -1135,12 +1135,12 @@ internal partial class Module1
 
 	internal static unsafe void ResetMachineCombo(MachineCombo* self)
 	{
-		ador((ComboBox*)self);
+		DestructComboBox((ComboBox*)self);
 	}
 
 	internal static unsafe void* DeleteMachineCombo(MachineCombo* self, uint flags)
 	{
-		ador((ComboBox*)self);
+		DestructComboBox((ComboBox*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)544);
@@ -1150,12 +1150,12 @@ internal partial class Module1
 
 	internal static unsafe void ResetAutoNestPreferencesPage(AutoNestPreferencesPage* self)
 	{
-		adpp((PropertyPage*)self);
+		DestructPropertyPage((PropertyPage*)self);
 	}
 
 	internal static unsafe void* DeleteAutoNestPreferencesPage(AutoNestPreferencesPage* self, uint flags)
 	{
-		adpp((PropertyPage*)self);
+		DestructPropertyPage((PropertyPage*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)720);
@@ -1165,12 +1165,12 @@ internal partial class Module1
 
 	internal static unsafe void ResetAutoNestRotaryOptions(AutoNestRotaryOptions* self)
 	{
-		adpp((PropertyPage*)self);
+		DestructPropertyPage((PropertyPage*)self);
 	}
 
 	internal static unsafe void* DeleteAutoNestRotaryOptions(AutoNestRotaryOptions* self, uint flags)
 	{
-		adpp((PropertyPage*)self);
+		DestructPropertyPage((PropertyPage*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)712);
@@ -1200,7 +1200,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetTextdata(Textdata* self)
 	{
-		rzi((MapText*)self);
+		DestroyText((MapText*)self);
 	}
 
 	internal static unsafe void ResetBadToolInfo(BadToolInfo* self)
@@ -1246,12 +1246,12 @@ internal partial class Module1
 
 	internal static unsafe void ResetEditDecoilerMachine(EditDecoilerMachine* self)
 	{
-		adpb((StandardPropertyDialog*)self);
+		DestructStandardPropertyDialog((StandardPropertyDialog*)self);
 	}
 
 	internal static unsafe void* DeleteEditDecoilerMachine(EditDecoilerMachine* self, uint flags)
 	{
-		adpb((StandardPropertyDialog*)self);
+		DestructStandardPropertyDialog((StandardPropertyDialog*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)904);

@@ -181,7 +181,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void CloseSelectionFilter(SelectionFilterDlg* self)
     {
-        adsk((DialogFrame*)self);
+        DestroyDialogFrame((DialogFrame*)self);
     }
 
 
@@ -191,7 +191,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* DestroySelectionFilterDlg(SelectionFilterDlg* self, uint flags)
     {
-        adsk((DialogFrame*)self);
+        DestroyDialogFrame((DialogFrame*)self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 688uL);
@@ -243,7 +243,7 @@ internal unsafe partial class Module1
 
     internal static void RefreshJobErrView(JobErrView* self)
     {
-        aebr((DataView*)self);
+        DestructDataView((DataView*)self);
     }
 
 
@@ -253,7 +253,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* DestroyJobErrView(JobErrView* self, uint flags)
     {
-        aebr((DataView*)self);
+        DestructDataView((DataView*)self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 664uL);
@@ -911,7 +911,7 @@ internal unsafe partial class Module1
 
     internal static void CloseConstraintManager(DesignConstraintManager* self)
     {
-        adsk((DialogFrame*)self);
+        DestroyDialogFrame((DialogFrame*)self);
     }
 
 
@@ -921,7 +921,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* DestroyDesignConstraintManager(DesignConstraintManager* self, uint flags)
     {
-        adsk((DialogFrame*)self);
+        DestroyDialogFrame((DialogFrame*)self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 696uL);
@@ -1627,7 +1627,7 @@ internal unsafe partial class Module1
 
     internal static void CloseSwapOutPrompt(SwapOutPrompt* self)
     {
-        adsk((DialogFrame*)self);
+        DestroyDialogFrame((DialogFrame*)self);
     }
 
 
@@ -1637,7 +1637,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* DestroySwapOutPrompt(SwapOutPrompt* self, uint flags)
     {
-        adsk((DialogFrame*)self);
+        DestroyDialogFrame((DialogFrame*)self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 688uL);
@@ -1727,7 +1727,7 @@ internal unsafe partial class Module1
 
     internal static void CloseFrameLayoutEditor(FrameLayoutEditor* self)
     {
-        adsk((DialogFrame*)self);
+        DestroyDialogFrame((DialogFrame*)self);
     }
 
 
@@ -1737,7 +1737,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* DestroyFrameLayoutEditor(FrameLayoutEditor* self, uint flags)
     {
-        adsk((DialogFrame*)self);
+        DestroyDialogFrame((DialogFrame*)self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 680uL);

@@ -1,0 +1,30 @@
+using System;
+using System.IO;
+using Xunit;
+
+public unsafe class FileTests
+{
+    [Fact]
+    public void ReadsEachItemAndCountsAShortTailAsNone()
+    {
+        string path = Path.GetTempFileName();
+        using (var writer = new BinaryWriter(File.Create(path)))
+        {
+            writer.Write(7); writer.Write(2.5); writer.Write((ushort)'A'); writer.Write(9u);
+            writer.Write((short)-3); writer.Write(ulong.MaxValue); writer.Write(new byte[] { 1, 2, 3 });
+        }
+        var file = (SimpleFile*)Module1.@new(8);
+        fixed (char* name = path) { Module1.InitSimpleFile(file, name); }
+        int i; double d; char c; uint u; short s; ulong l; int tail;
+        Assert.Equal(1ul, Module1.ReadFileInt(file, &i));
+        Assert.Equal(1ul, Module1.ReadFileReal(file, (MapReal*)&d));
+        Assert.Equal(1ul, Module1.ReadFileChar(file, &c));
+        Assert.Equal(1ul, Module1.ReadFileUInt(file, &u));
+        Assert.Equal(1ul, Module1.ReadFileShort(file, &s));
+        Assert.Equal(1ul, Module1.ReadFileULong(file, &l));
+        Assert.Equal(0ul, Module1.ReadFileInt(file, &tail));
+        Assert.Equal((7, 2.5, 'A', 9u, (short)-3, ulong.MaxValue), (i, d, c, u, s, l));
+        Module1.DisposeSimpleFile(file, 1u);
+        File.Delete(path);
+    }
+}
