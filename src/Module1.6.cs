@@ -202,7 +202,7 @@ internal unsafe partial class Module1
 
     internal static void SetPathNodeFlag(PathNode* self, int setto)
     {
-        *(int*)self = 1;
+        *(int*)self = setto;
     }
 
 
