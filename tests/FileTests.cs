@@ -27,4 +27,23 @@ public unsafe class FileTests
         Module1.DisposeSimpleFile(file, 1u);
         File.Delete(path);
     }
+
+    [Fact]
+    public void EachReadCountsAPartialItemAsNone()
+    {
+        string path = Path.GetTempFileName();
+        File.WriteAllBytes(path, new byte[] { 1, 2, 3, 4, 5, 6, 7 });
+        var file = (SimpleFile*)Module1.@new(8);
+        fixed (char* name = path) { Module1.InitSimpleFile(file, name); }
+        ulong u64; double d; char c; short s;
+        Assert.Equal(0ul, Module1.ReadFileULong(file, &u64));
+        Assert.Equal(0u, Module1.SeekFileUInt(file, 0, 0));
+        Assert.Equal(0ul, Module1.ReadFileReal(file, (MapReal*)&d));
+        Assert.Equal(6u, Module1.SeekFileUInt(file, 1, 1));
+        Assert.Equal(0ul, Module1.ReadFileChar(file, &c));
+        Module1.SeekFileUInt(file, 1, 1);
+        Assert.Equal(0ul, Module1.ReadFileShort(file, &s));
+        Module1.DisposeSimpleFile(file, 1u);
+        File.Delete(path);
+    }
 }

@@ -18,4 +18,15 @@ public unsafe class TextTests
             Assert.Equal(0, Module1.StringEqualsText(abd, text));
         }
     }
+
+    [Fact]
+    public void GetTextItemCountsFromZero()
+    {
+        fixed (char* abc = "abc")
+        {
+            char* slot = abc;
+            Assert.Equal('a', *Module1.GetTextItem((MapText*)&slot, 0));
+            Assert.Equal('c', *Module1.GetTextItem((MapText*)&slot, 2));
+        }
+    }
 }
