@@ -13,7 +13,8 @@ internal partial class Module1
         // An unshown TopMost form as owner keeps the message box above other application windows.
         var f = new Form {TopMost = true};
         MessageBox.Show(f,
-            "Exception Type:" + ex.InnerException?.GetType().Name + "\nDetails: " +
-            ex.InnerException?.Message, @"Addin Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            "Exception Type:" + (ex.InnerException ?? ex).GetType().Name + "\nDetails: " +
+            (ex.InnerException ?? ex).Message, @"Addin Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        f.Dispose();
     }
 }

@@ -6,8 +6,10 @@ using Xunit;
 
 public class StartTests
 {
-    [Fact]
-    public void UnhandledExceptionShowsAddinErrorBoxNamingTheInnerException()
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void UnhandledExceptionShowsAddinErrorBoxNamingTheInnerExceptionOrElseItself(bool wrapped)
     {
         string caption = null, message = null;
         var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -24,7 +26,8 @@ public class StartTests
             box.Close();
         };
         timer.Start();
-        var error = new TargetInvocationException(new ArgumentException("bad value"));
+        Exception error = new ArgumentException("bad value");
+        if (wrapped) { error = new TargetInvocationException(error); }
         Module1.ShowUnhandledException(null, new UnhandledExceptionEventArgs(error, false));
         timer.Dispose();
         Assert.Equal("Addin Error", caption);
