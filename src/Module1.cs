@@ -257,14 +257,14 @@ internal unsafe partial class Module1
 		/// a full value reports 0.
 		/// </summary>
 		internal static unsafe ulong ReadFileReal(SimpleFile* self, MapReal* f){ return ReadFileData(self, ( void* )f, 8uL) >> 3; }
-		internal static unsafe ulong WriteFileInt(SimpleFile* self, int* l){ return ReadFileData(self, ( void* )l, 4uL) >> 2; }
+		internal static unsafe ulong WriteFileInt(SimpleFile* self, int* l){ return WriteFileData(self, ( void* )l, 4uL) >> 2; }
 		/// <summary>
 		/// Shift by 1 divides the byte count by the two-byte char size; an odd trailing byte is not
 		/// counted.
 		/// </summary>
 		internal static unsafe ulong ReadFileChar(SimpleFile* self, char* uc){ return ReadFileData(self, ( void* )uc, 2uL) >> 1; }
 		internal static unsafe ulong ReadFileUInt(SimpleFile* self, uint* ui){ return ReadFileData(self, ( void* )ui, 4uL) >> 2; }
-		internal static unsafe ulong WriteFileUInt(SimpleFile* self, uint* ul){ return ReadFileData(self, ( void* )ul, 4uL) >> 2; }
+		internal static unsafe ulong WriteFileUInt(SimpleFile* self, uint* ul){ return WriteFileData(self, ( void* )ul, 4uL) >> 2; }
 		internal static unsafe ulong ReadFileShort(SimpleFile* self, short* s){ return ReadFileData(self, ( void* )s, 2uL) >> 1; }
 		/// <summary>
 		/// As with the real variant, 8 bytes make one item and a partial read reports 0.

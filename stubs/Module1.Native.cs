@@ -98,6 +98,15 @@ internal unsafe partial class Module1
         Marshal.Copy(bytes, 0, (IntPtr)buffer, read);
         return (ulong)read;
     }
+    internal static ulong WriteFileData(SimpleFile* self, void* buffer, ulong count)
+    {
+        FileStream stream = GetFileStream(self);
+        if (stream == null) { return 0; }
+        byte[] bytes = new byte[count];
+        Marshal.Copy((IntPtr)buffer, bytes, 0, bytes.Length);
+        stream.Write(bytes, 0, bytes.Length);
+        return count;
+    }
     internal static ulong SeekFile(SimpleFile* self, ulong pos, int fromEnd) { return (ulong)GetFileStream(self).Seek(fromEnd != 0 ? -(long)pos : (long)pos, fromEnd != 0 ? SeekOrigin.End : SeekOrigin.Begin); }
     internal static int adrs(KameleonReader* self, char* name)
     {

@@ -46,4 +46,19 @@ public unsafe class FileTests
         Module1.DisposeSimpleFile(file, 1u);
         File.Delete(path);
     }
+
+    [Fact]
+    public void WritesIntAndUIntIntoTheFile()
+    {
+        string path = Path.GetTempFileName();
+        var file = (SimpleFile*)Module1.@new(8);
+        fixed (char* name = path) { Module1.InitSimpleFile(file, name); }
+        int i = -5; uint u = 0xDEADBEEF;
+        Assert.Equal(1ul, Module1.WriteFileInt(file, &i));
+        Assert.Equal(1ul, Module1.WriteFileUInt(file, &u));
+        Module1.DisposeSimpleFile(file, 1u);
+        byte[] bytes = File.ReadAllBytes(path);
+        Assert.Equal((-5, 0xDEADBEEF), (BitConverter.ToInt32(bytes, 0), BitConverter.ToUInt32(bytes, 4)));
+        File.Delete(path);
+    }
 }
