@@ -31,18 +31,18 @@ internal partial class Module1
 
     internal static unsafe void ResetMachineInfo(MachineInfo* self)
     {
-        ukd(self, 0);
+        InitMachineInfo(self, 0);
     }
 
     /// <summary>
-    /// Runs the teardown in aebc first, then frees the block only when bit 0 of flags is set. With
+    /// Runs the teardown in DestructMachineInfo first, then frees the block only when bit 0 of flags is set. With
     /// flags 0 the memory stays with the caller, for storage that is not owned here. The byte count
     /// 1656 must stay equal to the size the record was allocated with. The pointer is returned in
     /// both cases.
     /// </summary>
     internal static unsafe void* DisposeMachineInfo(MachineInfo* self, uint flags)
     {
-        aebc(self);
+        DestructMachineInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 1656ul);
@@ -61,7 +61,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DisposeMachineGroupInfo(MachineGroupInfo* self, uint flags)
     {
-        aedn(self);
+        DestructMachineGroupInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 56ul);
@@ -76,12 +76,12 @@ internal partial class Module1
 
     internal static unsafe void ResetDecoilerMachine(DecoilerMachine* self)
     {
-        uky(self, 0L);
+        InitDecoilerMachine(self, 0L);
     }
 
     internal static unsafe void* DisposeDecoilerMachine(DecoilerMachine* self, uint flags)
     {
-        ukx(self);
+        DestructDecoilerMachine(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 504ul);
@@ -126,7 +126,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeNestingOptions(NestingOptions* self, uint flags)
     {
-        ulm(self);
+        DestructNestingOptions(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 912ul);
@@ -151,7 +151,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeViewerInfo(ViewerInfo* self, uint flags)
     {
-        una(self);
+        DestructViewerInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 552ul);
@@ -171,7 +171,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeTakeOffInfo(TakeOffInfo* self, uint flags)
     {
-        unw(self);
+        DestructTakeOffInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 1688ul);
@@ -186,7 +186,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeCadDuctInfo(CadDuctInfo* self, uint flags)
     {
-        aear(self);
+        DestructCadDuctInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 1344ul);
@@ -195,26 +195,26 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The record is reset through abih on its NativeRecord view, with 0 as the second argument.
+    /// The record is reset through ClearNativeRecord on its NativeRecord view, with 0 as the second argument.
     /// </summary>
     internal static unsafe void ResetAncillaryInfo(AncillaryInfo* self)
     {
-        abih((NativeRecord*)self, 0);
+        ClearNativeRecord((NativeRecord*)self, 0);
     }
 
     /// <summary>
-    /// Assignment and copy both go through zvv with the records viewed as NativeRecord, so they
+    /// Assignment and copy both go through AssignNativeRecord with the records viewed as NativeRecord, so they
     /// behave the same. The destination is returned for chaining.
     /// </summary>
     internal static unsafe AncillaryInfo* AssignAncillaryInfo(AncillaryInfo* self, AncillaryInfo* source)
     {
-        zvv((NativeRecord*)self, (NativeRecord*)source);
+        AssignNativeRecord((NativeRecord*)self, (NativeRecord*)source);
         return self;
     }
 
     internal static unsafe AncillaryInfo* CopyAncillaryInfo(AncillaryInfo* self, AncillaryInfo* source)
     {
-        zvv((NativeRecord*)self, (NativeRecord*)source);
+        AssignNativeRecord((NativeRecord*)self, (NativeRecord*)source);
         return self;
     }
 
@@ -230,7 +230,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeAncillaryPart(AncillaryPart* self, uint flags)
     {
-        uoq(self);
+        DestructAncillaryPart(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 464ul);
@@ -403,12 +403,12 @@ internal partial class Module1
 
     internal static unsafe void ResetConnectorInfo(ConnectorInfo* self)
     {
-        uqh(self, 0L);
+        InitConnectorInfo(self, 0L);
     }
 
     internal static unsafe void* DisposeConnectorInfo(ConnectorInfo* self, uint flags)
     {
-        adxn(self);
+        DestructConnectorInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 776ul);
@@ -441,7 +441,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeConnectorDatabase(ConnectorDatabase* self, uint flags)
     {
-        uqt(self);
+        DestructConnectorDatabase(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 1032ul);
@@ -456,7 +456,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeStiffenerInfo(StiffenerInfo* self, uint flags)
     {
-        urb(self);
+        DestructStiffenerInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 1352ul);
@@ -489,7 +489,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeStiffenerDatabase(StiffenerDatabase* self, uint flags)
     {
-        urm(self);
+        DestructStiffenerDatabase(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 1600ul);
@@ -504,12 +504,12 @@ internal partial class Module1
 
     internal static unsafe void ResetSplitterInfo(SplitterInfo* self)
     {
-        uru(self, 0);
+        InitSplitterInfo(self, 0);
     }
 
     internal static unsafe void* DisposeSplitterInfo(SplitterInfo* self, uint flags)
     {
-        admy(self);
+        DestructSplitterInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 328ul);
@@ -667,7 +667,7 @@ internal partial class Module1
 
     internal static unsafe void ResetItemSectionInfo(ItemSectionInfo* self)
     {
-        aeaw(self, 0L);
+        InitItemSectionInfo(self, 0L);
     }
 
     internal static unsafe int GetDiscountInfoTypeCode(DiscountInfo* self)
@@ -677,7 +677,7 @@ internal partial class Module1
 
     internal static unsafe void ResetDiscountInfo(DiscountInfo* self)
     {
-        adoo(self, 0);
+        InitDiscountInfo(self, 0);
     }
 
     internal static unsafe int GetDiscountListTypeCode(DiscountList* self)
@@ -697,7 +697,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeEstimatingInfo(EstimatingInfo* self, uint flags)
     {
-        uty(self);
+        DestructEstimatingInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 928ul);
@@ -722,8 +722,8 @@ internal partial class Module1
 
     internal static unsafe void ResetProductEntry(ProductEntry* self)
     {
-        // Resets through uuy with 0 and a trailing flag of 1.
-        uuy(self, 0L, 1);
+        // Resets through InitProductEntry with 0 and a trailing flag of 1.
+        InitProductEntry(self, 0L, 1);
     }
 
     internal static unsafe int GetTimesTableTypeCode(TimesTable* self)
@@ -733,7 +733,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeTimesTable(TimesTable* self, uint flags)
     {
-        adwe(self);
+        DestructTimesTable(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 624ul);
@@ -748,7 +748,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeTimesTableDatabase(TimesTableDatabase* self, uint flags)
     {
-        uvq(self);
+        DestructTimesTableDatabase(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 832ul);
@@ -763,7 +763,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposePriceList(PriceList* self, uint flags)
     {
-        uwb(self);
+        DestructPriceList(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 272ul);
@@ -778,7 +778,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeSupplierGroup(SupplierGroup* self, uint flags)
     {
-        uwk(self);
+        DestructSupplierGroup(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 432ul);
@@ -793,7 +793,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeSupplierGroupDatabase(SupplierGroupDatabase* self, uint flags)
     {
-        uwr(self);
+        DestructSupplierGroupDatabase(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 544ul);
@@ -813,7 +813,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeProductInfo(ProductInfo* self, uint flags)
     {
-        adsa(self);
+        DestructProductInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 208ul);
@@ -832,62 +832,62 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Each accessor asks adwj for a slot given by two indices and treats the returned address as
+    /// Each accessor asks GetLocalSettingsField for a slot given by two indices and treats the returned address as
     /// an int. Slots 0 to 7 are int fields, and slots 2 and 6 have more than one sub-index.
     /// </summary>
     internal static unsafe int* GetLocalSettingsIntField00(LocalSettings* self)
     {
-        return (int*)adwj(self, 0, 0);
+        return (int*)GetLocalSettingsField(self, 0, 0);
     }
 
     internal static unsafe int* GetLocalSettingsIntField10(LocalSettings* self)
     {
-        return (int*)adwj(self, 1, 0);
+        return (int*)GetLocalSettingsField(self, 1, 0);
     }
 
     internal static unsafe int* GetLocalSettingsIntField20(LocalSettings* self)
     {
-        return (int*)adwj(self, 2, 0);
+        return (int*)GetLocalSettingsField(self, 2, 0);
     }
 
     internal static unsafe int* GetLocalSettingsIntField21(LocalSettings* self)
     {
-        return (int*)adwj(self, 2, 1);
+        return (int*)GetLocalSettingsField(self, 2, 1);
     }
 
     internal static unsafe int* GetLocalSettingsIntField22(LocalSettings* self)
     {
-        return (int*)adwj(self, 2, 2);
+        return (int*)GetLocalSettingsField(self, 2, 2);
     }
 
     internal static unsafe int* GetLocalSettingsIntField30(LocalSettings* self)
     {
-        return (int*)adwj(self, 3, 0);
+        return (int*)GetLocalSettingsField(self, 3, 0);
     }
 
     internal static unsafe int* GetLocalSettingsIntField40(LocalSettings* self)
     {
-        return (int*)adwj(self, 4, 0);
+        return (int*)GetLocalSettingsField(self, 4, 0);
     }
 
     internal static unsafe int* GetLocalSettingsIntField50(LocalSettings* self)
     {
-        return (int*)adwj(self, 5, 0);
+        return (int*)GetLocalSettingsField(self, 5, 0);
     }
 
     internal static unsafe int* GetLocalSettingsIntField60(LocalSettings* self)
     {
-        return (int*)adwj(self, 6, 0);
+        return (int*)GetLocalSettingsField(self, 6, 0);
     }
 
     internal static unsafe int* GetLocalSettingsIntField61(LocalSettings* self)
     {
-        return (int*)adwj(self, 6, 1);
+        return (int*)GetLocalSettingsField(self, 6, 1);
     }
 
     internal static unsafe int* GetLocalSettingsIntField70(LocalSettings* self)
     {
-        return (int*)adwj(self, 7, 0);
+        return (int*)GetLocalSettingsField(self, 7, 0);
     }
 
     /// <summary>
@@ -896,11 +896,11 @@ internal partial class Module1
     /// </summary>
     internal static unsafe SettingsBlock* GetLocalSettingsBlock(LocalSettings* self)
     {
-        return (SettingsBlock*)adwj(self, 8, 0);
+        return (SettingsBlock*)GetLocalSettingsField(self, 8, 0);
     }
 
     /// <summary>
-    /// Must match the number of top-level adwj slots used above, which are 0 to 8.
+    /// Must match the number of top-level GetLocalSettingsField slots used above, which are 0 to 8.
     /// </summary>
     internal static unsafe int GetLocalSettingsCount(LocalSettings* self)
     {
@@ -914,7 +914,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeProfileManager(ProfileManager* self, uint flags)
     {
-        aeds(self);
+        DestructProfileManager(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 168ul);
@@ -933,7 +933,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DisposeMapDatabase(MapDatabase* self, uint flags)
     {
-        aebu(self);
+        DestructMapDatabase(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 25224ul);
@@ -948,8 +948,8 @@ internal partial class Module1
 
     internal static unsafe int IsIslandLocNull(IslandLoc* self)
     {
-        // Returns 1 when adpu reports 0 and 0 otherwise, so the result is always exactly 0 or 1.
-        return adpu(self) == 0 ? 1 : 0;
+        // Returns 1 when GetIslandLocation reports 0 and 0 otherwise, so the result is always exactly 0 or 1.
+        return GetIslandLocation(self) == 0 ? 1 : 0;
     }
 
     internal static unsafe uint GetIslandLocValue(IslandLoc* self)
@@ -961,7 +961,7 @@ internal partial class Module1
 
     internal static unsafe void ResetIslandLoc(IslandLoc* self)
     {
-        adpt(self, 0u, 0L, 0);
+        InitIslandLoc(self, 0u, 0L, 0);
     }
 
     internal static unsafe int GetDefTypeCode(Def* self)
@@ -970,21 +970,21 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The extent, bound and limit come from adsr, adss and adst, each called with 1u.
+    /// The extent, bound and limit come from ComputeDefExtent, ComputeDefBound and ComputeDefLimit, each called with 1u.
     /// </summary>
     internal static unsafe int GetDefExtent(Def* self)
     {
-        return adsr(self, 1u);
+        return ComputeDefExtent(self, 1u);
     }
 
     internal static unsafe int GetDefBound(Def* self)
     {
-        return adss(self, 1u);
+        return ComputeDefBound(self, 1u);
     }
 
     internal static unsafe int GetDefLimit(Def* self)
     {
-        return adst(self, 1u);
+        return ComputeDefLimit(self, 1u);
     }
 
     /// <summary>
@@ -1149,12 +1149,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Runs adsq, then frees 128 bytes only when bit 0 of flags is set. A LineDef uses the same
+    /// Runs DestructDef, then frees 128 bytes only when bit 0 of flags is set. A LineDef uses the same
     /// teardown but frees 176 bytes.
     /// </summary>
     internal static unsafe void* DisposeDef(Def* self, uint flags)
     {
-        adsq(self);
+        DestructDef(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 128ul);
@@ -1168,17 +1168,17 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A LineDef is reset through the Def teardown adsq, the same call DisposeLineDef uses before
+    /// A LineDef is reset through the Def teardown DestructDef, the same call DisposeLineDef uses before
     /// it frees 176 bytes.
     /// </summary>
     internal static unsafe void ResetLineDef(LineDef* self)
     {
-        adsq((Def*)self);
+        DestructDef((Def*)self);
     }
 
     internal static unsafe void* DisposeLineDef(LineDef* self, uint flags)
     {
-        adsq((Def*)self);
+        DestructDef((Def*)self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 176ul);
@@ -1192,11 +1192,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resets through advr with a zero length argument and the default KerfType.
+    /// Resets through InitSection with a zero length argument and the default KerfType.
     /// </summary>
     internal static unsafe void ResetSection(Section* self)
     {
-        advr(self, 0L, default(KerfType));
+        InitSection(self, 0L, default(KerfType));
     }
 
     internal static unsafe int GetIslandTypeCode(Island* self)
@@ -1205,16 +1205,16 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Resets through vfr with the default CutType.
+    /// Resets through InitIsland with the default CutType.
     /// </summary>
     internal static unsafe void ResetIsland(Island* self)
     {
-        vfr(self, default(CutType));
+        InitIsland(self, default(CutType));
     }
 
     internal static unsafe void* DisposeIsland(Island* self, uint flags)
     {
-        aebk(self);
+        DestructIsland(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 640ul);
@@ -1229,7 +1229,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeBendingInfo(BendingInfo* self, uint flags)
     {
-        adzd(self);
+        DestructBendingInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 56ul);
@@ -1244,7 +1244,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposePart(Part* self, uint flags)
     {
-        aeax(self);
+        DestructPart(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 720ul);
@@ -1258,7 +1258,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Allocates 40 bytes and constructs them with aebg. If aebg throws, constructed is still false
+    /// Allocates 40 bytes and constructs them with ConstructPoint3D. If ConstructPoint3D throws, constructed is still false
     /// and the finally block returns the raw memory. This way a failed construction never leaks the
     /// block. If the allocation gives null, the result is null and no constructor runs.
     /// </summary>
@@ -1269,8 +1269,8 @@ internal partial class Module1
         Point3D* result;
         try
         {
-            // The null check comes before construction, so aebg never sees a null block.
-            result = memory != null ? aebg(memory) : null;
+            // The null check comes before construction, so ConstructPoint3D never sees a null block.
+            result = memory != null ? ConstructPoint3D(memory) : null;
             constructed = true;
         }
         finally
@@ -1286,11 +1286,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Turns aebj's result into a flag: a zero from aebj gives 1, anything else gives 0.
+    /// Turns ComparePoint3D's result into a flag: a zero from ComparePoint3D gives 1, anything else gives 0.
     /// </summary>
     internal static unsafe int ComparePoint3DEquals(Point3D* self, Point3D* p)
     {
-        return aebj(self, p) == 0 ? 1 : 0;
+        return ComparePoint3D(self, p) == 0 ? 1 : 0;
     }
 
     internal static unsafe int GetRect3DTypeCode(Rect3D* self)
@@ -1300,7 +1300,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeRect3D(Rect3D* self, uint flags)
     {
-        adph(self);
+        DestructRect3D(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 64ul);
@@ -1314,7 +1314,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same guarded pattern as CreatePoint3D, with a 176-byte block constructed by adxd. The size
+    /// Same guarded pattern as CreatePoint3D, with a 176-byte block constructed by ConstructMatrix3D. The size
     /// in the new and delete calls must stay the same.
     /// </summary>
     internal static unsafe Storable* CreateMatrix3D()
@@ -1324,7 +1324,7 @@ internal partial class Module1
         Matrix3D* result;
         try
         {
-            result = memory != null ? adxd(memory) : null;
+            result = memory != null ? ConstructMatrix3D(memory) : null;
             constructed = true;
         }
         finally
@@ -1343,7 +1343,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same guarded pattern, with a 24-byte block constructed by vir. DisposeDef3D frees the same
+    /// Same guarded pattern, with a 24-byte block constructed by ConstructDef3D. DisposeDef3D frees the same
     /// 24 bytes.
     /// </summary>
     internal static unsafe Storable* CreateDef3D()
@@ -1353,7 +1353,7 @@ internal partial class Module1
         Def3D* result;
         try
         {
-            result = memory != null ? vir(memory) : null;
+            result = memory != null ? ConstructDef3D(memory) : null;
             constructed = true;
         }
         finally
@@ -1418,7 +1418,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeDef3D(Def3D* self, uint flags)
     {
-        aduo(self);
+        DestructDef3D(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 24ul);
@@ -1438,7 +1438,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeEllipse3D(Ellipse3D* self, uint flags)
     {
-        aeaj(self);
+        DestructEllipse3D(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 328ul);
@@ -1448,7 +1448,7 @@ internal partial class Module1
 
     internal static unsafe void ResetFace3D(Face3D* self)
     {
-        vjk(self, 0u);
+        InitFace3D(self, 0u);
     }
 
     internal static unsafe int GetShell3DTypeCode(Shell3D* self)
@@ -1457,31 +1457,31 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Passes adyf's raw result through with the third argument fixed at 1. IsShell3DDifferent
+    /// Passes Shell3DEquals's raw result through with the third argument fixed at 1. IsShell3DDifferent
     /// relies on that same argument.
     /// </summary>
     internal static unsafe int CompareShell3D(Shell3D* self, Shell3D* other)
     {
-        return adyf(self, other, 1);
+        return Shell3DEquals(self, other, 1);
     }
 
     /// <summary>
-    /// Returns 1 only when adyf, called with the same arguments as CompareShell3D, gives 0. Any
-    /// other adyf result gives 0.
+    /// Returns 1 only when Shell3DEquals, called with the same arguments as CompareShell3D, gives 0. Any
+    /// other Shell3DEquals result gives 0.
     /// </summary>
     internal static unsafe int IsShell3DDifferent(Shell3D* self, Shell3D* other)
     {
-        return adyf(self, other, 1) == 0 ? 1 : 0;
+        return Shell3DEquals(self, other, 1) == 0 ? 1 : 0;
     }
 
     internal static unsafe void ResetShell3D(Shell3D* self)
     {
-        vlk(self, 0u);
+        InitShell3D(self, 0u);
     }
 
     internal static unsafe void* DisposeShell3D(Shell3D* self, uint flags)
     {
-        adyd(self);
+        DestructShell3D(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 712ul);
@@ -1495,7 +1495,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same guarded pattern, with a 248-byte block built by vlr. DisposeCADEndInfo3D releases the
+    /// Same guarded pattern, with a 248-byte block built by ConstructCADEndInfo3D. DisposeCADEndInfo3D releases the
     /// same 248 bytes, so both sizes must change together.
     /// </summary>
     internal static unsafe Storable* CreateCADEndInfo3D()
@@ -1505,7 +1505,7 @@ internal partial class Module1
         CADEndInfo3D* result;
         try
         {
-            result = memory != null ? vlr(memory) : null;
+            result = memory != null ? ConstructCADEndInfo3D(memory) : null;
             constructed = true;
         }
         finally
@@ -1520,7 +1520,7 @@ internal partial class Module1
 
     internal static unsafe void* DisposeCADEndInfo3D(CADEndInfo3D* self, uint flags)
     {
-        vlu(self);
+        DestructCADEndInfo3D(self);
         if ((flags & 1u) != 0u)
         {
             delete((void*)self, 248ul);
@@ -1780,12 +1780,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The stretch point still goes to aebh before the fixed result of 0. Whatever aebh does to
-    /// that point happens on every call.
+    /// The stretch point, passed by value, is torn down by DestructPoint3D before the fixed result
+    /// of 0, on every call.
     /// </summary>
     internal static unsafe int StretchPatternNode(Pattern* self, int node, Point3D* stretch)
     {
-        aebh(stretch);
+        DestructPoint3D(stretch);
         return 0;
     }
 

@@ -302,12 +302,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void OffsetPattern(Pattern* pattern, Point3D* offset)
     {
-        aebh(offset);
+        DestructPoint3D(offset);
     }
 
     internal static unsafe void ShiftPattern(Pattern* pattern, Point3D* offset)
     {
-        aebh(offset);
+        DestructPoint3D(offset);
     }
 
     internal static unsafe void SetSize(Pattern* pattern, MapReal* Width, MapReal* Depth)
@@ -321,7 +321,7 @@ internal unsafe partial class Module1
     {
         if (pointsp != null)
         {
-            zxk(pointsp);
+            ReleasePointArray(pointsp);
         }
         return 0;
     }
@@ -344,7 +344,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ClearPattern2(Pattern* pattern)
     {
-        vql(pattern, null);
+        SetPatternContents(pattern, null);
     }
 
     /// <summary>
@@ -354,7 +354,7 @@ internal unsafe partial class Module1
     internal static unsafe void* FreePattern(Pattern* pattern, uint flags)
     {
         // Contents are torn down before the block is freed, because they live inside that block.
-        admu(pattern);
+        DestructPattern(pattern);
         if ((flags & 1u) != 0u)
         {
             // The size given to delete must match the size the object was allocated with. Changing
@@ -372,7 +372,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ClearPatternHoles(PatternHoles* holes)
     {
-        abcg((HoleList*)holes, 0);
+        ClearHoleList((HoleList*)holes, 0);
     }
 
     /// <summary>
@@ -390,7 +390,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* FreePattern3D(Pattern3D* pattern3D, uint flags)
     {
-        adtc(pattern3D);
+        DestructPattern3D(pattern3D);
         if ((flags & 1u) != 0u)
         {
             delete(pattern3D, 496uL);
@@ -413,7 +413,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* FreePatternDim(PatternDim* dim, uint flags)
     {
-        adoc(dim);
+        DestructPatternDim(dim);
         if ((flags & 1u) != 0u)
         {
             delete(dim, 200uL);
@@ -447,7 +447,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* FreePatternOption(PatternOption* option, uint flags)
     {
-        adqe(option);
+        DestructPatternOption(option);
         if ((flags & 1u) != 0u)
         {
             delete(option, 136uL);
@@ -561,7 +561,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* FreeQuickPrinter(QuickPrinter* printer, uint flags)
     {
-        aeay(printer);
+        DestructQuickPrinter(printer);
         if ((flags & 1u) != 0u)
         {
             delete(printer, 704uL);
@@ -571,7 +571,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeAutoOversizer(AutoOversizer* oversizer, uint flags)
     {
-        adop(oversizer);
+        DestructAutoOversizer(oversizer);
         if ((flags & 1u) != 0u)
         {
             delete(oversizer, 936uL);
@@ -596,7 +596,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeEditAddressBook(EditAddressBook* dialog, uint flags)
     {
-        vva(dialog);
+        DestructEditAddressBook(dialog);
         if ((flags & 1u) != 0u)
         {
             delete(dialog, 1472uL);
@@ -667,7 +667,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                return (Storable*)vwn(ptr);
+                return (Storable*)ConstructInsulationInfo(ptr);
             }
             return null;
         }
@@ -684,7 +684,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* FreeInsulationInfo(InsulationInfo* info, uint flags)
     {
-        adzs(info);
+        DestructInsulationInfo(info);
         if ((flags & 1u) != 0u)
         {
             delete(info, 64uL);
@@ -702,7 +702,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ResetConnDef(ConnDef* def)
     {
-        vwt(def, 0, null, ConnectorType.CT_FLANGE, ConnectorEndType.CE_HEAD);
+        InitConnDef(def, 0, null, ConnectorType.CT_FLANGE, ConnectorEndType.CE_HEAD);
     }
 
     internal static unsafe int GetSeamDefId(SeamDef* def)
@@ -712,7 +712,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetSeamDef(SeamDef* def)
     {
-        vxc(def, 0, 0, 0, null);
+        InitSeamDef(def, 0, 0, 0, null);
     }
 
     internal static unsafe int GetSplitterDefId(SplitterDef* def)
@@ -722,7 +722,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetSplitterDef(SplitterDef* def)
     {
-        vxo(def, 0);
+        InitSplitterDef(def, 0);
     }
 
     internal static unsafe int GetDamperDefId(DamperDef* def)
@@ -732,7 +732,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetDamperDef(DamperDef* def)
     {
-        vyc(def, 0, 0, null);
+        InitDamperDef(def, 0, 0, null);
     }
 
     internal static unsafe int GetAirturnDefId(AirturnDef* def)
@@ -751,7 +751,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                return (Storable*)vyo(ptr, 0);
+                return (Storable*)ConstructAirturnDef(ptr, 0);
             }
             return null;
         }
@@ -767,7 +767,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ResetAirturnDef(AirturnDef* def)
     {
-        vyo(def, 0);
+        ConstructAirturnDef(def, 0);
     }
 
     internal static unsafe int GetCollarDefId(CollarDef* def)
@@ -785,12 +785,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ResetStiffenerDef(StiffenerDef* def)
     {
-        vzf(def, 1);
+        InitStiffenerDef(def, 1);
     }
 
     internal static unsafe void* FreeStiffenerDef(StiffenerDef* def, uint flags)
     {
-        vze(def);
+        DestructStiffenerDef(def);
         if ((flags & 1u) != 0u)
         {
             delete(def, 232uL);
@@ -819,7 +819,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                return (Storable*)wao(ptr, -1, 1);
+                return (Storable*)ConstructDimOptDef(ptr, -1, 1);
             }
             return null;
         }
@@ -832,7 +832,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetDimOptDef(DimOptDef* def)
     {
-        wao(def, -1, 1);
+        ConstructDimOptDef(def, -1, 1);
     }
 
     internal static unsafe int GetCatLibListId(CatLibList* list)
@@ -860,7 +860,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                return (Storable*)aizy(ptr, null);
+                return (Storable*)ConstructItemCost(ptr, null);
             }
             return null;
         }
@@ -876,12 +876,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ResetItemCost(ItemCost* cost)
     {
-        aizy(cost, null);
+        ConstructItemCost(cost, null);
     }
 
     internal static unsafe void* FreeItemCost(ItemCost* cost, uint flags)
     {
-        wbs(cost);
+        DestructItemCost(cost);
         if ((flags & 1u) != 0u)
         {
             delete(cost, 680uL);
@@ -904,7 +904,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                return (Storable*)wcd(ptr);
+                return (Storable*)ConstructCadPosInfo(ptr);
             }
             return null;
         }
@@ -927,7 +927,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeSubAssemblyInfo(SubAssemblyInfo* info, uint flags)
     {
-        adnq(info);
+        DestructSubAssemblyInfo(info);
         if ((flags & 1u) != 0u)
         {
             delete(info, 184uL);
@@ -942,12 +942,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetStoredPart(StoredPart* part)
     {
-        wcw(part, null, 0);
+        InitStoredPart(part, null, 0);
     }
 
     internal static unsafe void* FreeStoredPart(StoredPart* part, uint flags)
     {
-        adqd(part);
+        DestructStoredPart(part);
         if ((flags & 1u) != 0u)
         {
             delete(part, 200uL);
@@ -962,7 +962,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetFreeAncillaryEntry(FreeAncillaryEntry* entry)
     {
-        wdf(entry, 0);
+        InitFreeAncillaryEntry(entry, 0);
     }
 
     /// <summary>
@@ -981,7 +981,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeDisplayableInformationByLayout(DisplayableInformationByLayout* info, uint flags)
     {
-        wem(info);
+        DestructDisplayableInformationByLayout(info);
         if ((flags & 1u) != 0u)
         {
             delete(info, 240uL);
@@ -1017,7 +1017,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ComputeItemChecksum(ItemStruct* item, MemCheckSum* cs, int dp)
     {
-        admi(item, cs, dp, 0, 0);
+        ComputeItemStructChecksum(item, cs, dp, 0, 0);
     }
 
     /// <summary>
@@ -1026,31 +1026,31 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe MapReal* GetItemMetricWide(ItemStruct* item, MapReal* result)
     {
-        admj(item, result, 16777215u, null);
+        ComputeItemMetric(item, result, 16777215u, null);
         return result;
     }
 
     internal static unsafe MapReal* GetItemMetricNarrow(ItemStruct* item, MapReal* result)
     {
-        admj(item, result, 268435455u, null);
+        ComputeItemMetric(item, result, 268435455u, null);
         return result;
     }
 
     internal static unsafe MapReal* GetItemMetricOdd(ItemStruct* item, MapReal* result)
     {
-        admj(item, result, 16777207u, null);
+        ComputeItemMetric(item, result, 16777207u, null);
         return result;
     }
 
     internal static unsafe MapReal* GetItemMetricAlt(ItemStruct* item, MapReal* result)
     {
-        admj(item, result, 268435447u, null);
+        ComputeItemMetric(item, result, 268435447u, null);
         return result;
     }
 
     internal static unsafe void* FreeItemStruct(ItemStruct* item, uint flags)
     {
-        admg(item);
+        DestructItemStruct(item);
         if ((flags & 1u) != 0u)
         {
             delete(item, 3184uL);
@@ -1065,7 +1065,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeNodeExpansion(NodeExpansion* expansion, uint flags)
     {
-        advi(expansion);
+        DestructNodeExpansion(expansion);
         if ((flags & 1u) != 0u)
         {
             delete(expansion, 448uL);
@@ -1266,7 +1266,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeLineNode(LineNode* line, uint flags)
     {
-        aeaa(line);
+        DestructLineNode(line);
         if ((flags & 1u) != 0u)
         {
             delete(line, 1136uL);
@@ -1281,7 +1281,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeLineSection(LineSection* section, uint flags)
     {
-        aebt(section);
+        DestructLineSection(section);
         if ((flags & 1u) != 0u)
         {
             delete(section, 960uL);
@@ -1407,12 +1407,12 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ResetDesignFitting(DesignFitting* fitting)
     {
-        wne(fitting, null, null, 0, 0);
+        InitDesignFitting(fitting, null, null, 0, 0);
     }
 
     internal static unsafe void* FreeDesignFitting(DesignFitting* fitting, uint flags)
     {
-        adpl(fitting);
+        DestructDesignFitting(fitting);
         if ((flags & 1u) != 0u)
         {
             delete(fitting, 1240uL);
@@ -1437,12 +1437,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetDesignTerminal(DesignTerminal* terminal)
     {
-        wnw(terminal, null, null, 0, null);
+        InitDesignTerminal(terminal, null, null, 0, null);
     }
 
     internal static unsafe void* FreeDesignTerminal(DesignTerminal* terminal, uint flags)
     {
-        adnv(terminal);
+        DestructDesignTerminal(terminal);
         if ((flags & 1u) != 0u)
         {
             delete(terminal, 1376uL);
@@ -1457,7 +1457,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeDesignObj(DesignObj* obj, uint flags)
     {
-        adpj(obj);
+        DestructDesignObj(obj);
         if ((flags & 1u) != 0u)
         {
             delete(obj, 1576uL);
@@ -1467,7 +1467,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeMatchConnDlg(MatchConnDlg* dialog, uint flags)
     {
-        adti(dialog);
+        DestructMatchConnDlg(dialog);
         if ((flags & 1u) != 0u)
         {
             delete(dialog, 808uL);
@@ -1482,7 +1482,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetConstraintPatch(ConstraintPatch* patch)
     {
-        wpk(patch, 0);
+        InitConstraintPatch(patch, 0);
     }
 
     internal static unsafe int GetFrameLayoutObjId(FrameLayoutObj* obj)
@@ -1492,7 +1492,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeFrameLayoutObj(FrameLayoutObj* obj, uint flags)
     {
-        aect(obj);
+        DestructFrameLayoutObj(obj);
         if ((flags & 1u) != 0u)
         {
             delete(obj, 312uL);
@@ -1507,7 +1507,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* FreeSurface(Surface* surface, uint flags)
     {
-        adux(surface);
+        DestructSurface(surface);
         if ((flags & 1u) != 0u)
         {
             delete(surface, 104uL);
@@ -1546,7 +1546,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                return (Storable*)wrb(ptr);
+                return (Storable*)ConstructLinearElementIO(ptr);
             }
             return null;
         }
@@ -1572,7 +1572,7 @@ internal unsafe partial class Module1
         {
             if (ptr != null)
             {
-                return (Storable*)wrr(ptr);
+                return (Storable*)ConstructLinearGroupInfoIO(ptr);
             }
             return null;
         }
@@ -1598,7 +1598,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetCadEnd(CadEnd* end)
     {
-        wsb(end, 0);
+        InitCadEnd(end, 0);
     }
 
     internal static unsafe int GetCloudNestDataId(CloudNestData* data)
@@ -1613,12 +1613,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetCircStraight(CircStraight* straight)
     {
-        wsr(straight, 0);
+        InitCircStraight(straight, 0);
     }
 
     internal static unsafe void* FreeCircStraight(CircStraight* straight, uint flags)
     {
-        adri(straight);
+        DestructCircStraight(straight);
         if ((flags & 1u) != 0u)
         {
             delete(straight, 2280uL);
@@ -1633,12 +1633,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetConnectorBox(ConnectorBox* box)
     {
-        wsz(box, 0);
+        InitConnectorBox(box, 0);
     }
 
     internal static unsafe void* FreeConnectorBox(ConnectorBox* box, uint flags)
     {
-        aeck(box);
+        DestructConnectorBox(box);
         if ((flags & 1u) != 0u)
         {
             delete(box, 2336uL);
@@ -1653,7 +1653,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetXMLWrapper(XMLWrapper* wrapper)
     {
-        wtk(wrapper, 0);
+        InitXMLWrapper(wrapper, 0);
     }
 
     internal static unsafe int GetCADFlexId(CADFlex* flex)
@@ -1663,12 +1663,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetCADFlex(CADFlex* flex)
     {
-        wtt(flex, 0);
+        InitCADFlex(flex, 0);
     }
 
     internal static unsafe void* FreeCADFlex(CADFlex* flex, uint flags)
     {
-        wts(flex);
+        DestructCADFlex(flex);
         if ((flags & 1u) != 0u)
         {
             delete(flex, 2136uL);
@@ -1683,12 +1683,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ResetHosePipe(HosePipe* pipe)
     {
-        wuc(pipe, 0);
+        InitHosePipe(pipe, 0);
     }
 
     internal static unsafe void* FreeHosePipe(HosePipe* pipe, uint flags)
     {
-        aebo(pipe);
+        DestructHosePipe(pipe);
         if ((flags & 1u) != 0u)
         {
             delete(pipe, 2224uL);
@@ -1740,7 +1740,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void ResetLabelStruct(LabelStruct* label)
     {
-        adll(label, LabelType.LBT_Unknown, null);
+        InitLabelStruct(label, LabelType.LBT_Unknown, null);
     }
 
     internal static unsafe int GetZoneRectId(ZoneRect* rect)

@@ -7,7 +7,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteZoneLayout(ZoneLayout* self, uint flags)
 	{
-		adys(self);
+		DestructZoneLayout(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)288);
@@ -22,7 +22,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIgnorePropertiesDlg(IgnorePropertiesDlg* self, uint flags)
 	{
-		aecw(self);
+		DestructIgnorePropertiesDlg(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)712);
@@ -32,17 +32,17 @@ internal partial class Module1
 
 	internal static unsafe void ResetDataLocator(DataLocator* self)
 	{
-		wvu(self, 0L);
+		InitDataLocator(self, 0L);
 	}
 
 	internal static unsafe void ClearRemnantInfoCache(RemnantInfoCache* self)
 	{
-		aaym((CacheBase*)self, 0);
+		ClearCacheBase((CacheBase*)self, 0);
 	}
 
 	internal static unsafe RemnantInfoCache* AssignRemnantInfoCache(RemnantInfoCache* self, RemnantInfoCache* source)
 	{
-		zlb((CacheBase*)self, (CacheBase*)source);
+		AssignCacheBase((CacheBase*)self, (CacheBase*)source);
 		return self;
 	}
 
@@ -64,7 +64,7 @@ internal partial class Module1
 
 	internal static unsafe UnitType* GetTextObjectUnitValue(TextObject* self, UnitType* result, int id)
 	{
-		aedg(result, 983040U);
+		InitUnitType(result, 983040U);
 		return result;
 	}
 
@@ -124,7 +124,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteDesignReportBase(DesignReportBase* self, uint flags)
 	{
-		adqv(self);
+		DestructDesignReportBase(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)928);
@@ -144,24 +144,24 @@ internal partial class Module1
 
 	internal static unsafe void ResetDesignReportItem(DesignReportItem* self)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 	}
 
 	internal static unsafe DesignReportItem* AssignDesignReportItem(DesignReportItem* self, DesignReportItem* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe DesignReportItem* CopyDesignReportItem(DesignReportItem* self, DesignReportItem* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteDesignReportItem(DesignReportItem* self, uint flags)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)928);
@@ -181,24 +181,24 @@ internal partial class Module1
 
 	internal static unsafe void ResetDesignReportAncillary(DesignReportAncillary* self)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 	}
 
 	internal static unsafe DesignReportAncillary* AssignDesignReportAncillary(DesignReportAncillary* self, DesignReportAncillary* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe DesignReportAncillary* CopyDesignReportAncillary(DesignReportAncillary* self, DesignReportAncillary* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteDesignReportAncillary(DesignReportAncillary* self, uint flags)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)928);
@@ -218,24 +218,24 @@ internal partial class Module1
 
 	internal static unsafe void ResetDesignReportNest(DesignReportNest* self)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 	}
 
 	internal static unsafe DesignReportNest* AssignDesignReportNest(DesignReportNest* self, DesignReportNest* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe DesignReportNest* CopyDesignReportNest(DesignReportNest* self, DesignReportNest* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteDesignReportNest(DesignReportNest* self, uint flags)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)928);
@@ -255,24 +255,24 @@ internal partial class Module1
 
 	internal static unsafe void ResetDesignReportLinearNest(DesignReportLinearNest* self)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 	}
 
 	internal static unsafe DesignReportLinearNest* AssignDesignReportLinearNest(DesignReportLinearNest* self, DesignReportLinearNest* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe DesignReportLinearNest* CopyDesignReportLinearNest(DesignReportLinearNest* self, DesignReportLinearNest* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteDesignReportLinearNest(DesignReportLinearNest* self, uint flags)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)928);
@@ -292,24 +292,24 @@ internal partial class Module1
 
 	internal static unsafe void ResetDesignReportPart(DesignReportPart* self)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 	}
 
 	internal static unsafe DesignReportPart* AssignDesignReportPart(DesignReportPart* self, DesignReportPart* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe DesignReportPart* CopyDesignReportPart(DesignReportPart* self, DesignReportPart* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteDesignReportPart(DesignReportPart* self, uint flags)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)928);
@@ -329,24 +329,24 @@ internal partial class Module1
 
 	internal static unsafe void ResetDesignReportMachineUse(DesignReportMachineUse* self)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 	}
 
 	internal static unsafe DesignReportMachineUse* AssignDesignReportMachineUse(DesignReportMachineUse* self, DesignReportMachineUse* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe DesignReportMachineUse* CopyDesignReportMachineUse(DesignReportMachineUse* self, DesignReportMachineUse* source)
 	{
-		wxe((DesignReportBase*)self, (DesignReportBase*)source);
+		AssignDesignReportBase((DesignReportBase*)self, (DesignReportBase*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteDesignReportMachineUse(DesignReportMachineUse* self, uint flags)
 	{
-		adqv((DesignReportBase*)self);
+		DestructDesignReportBase((DesignReportBase*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)928);
@@ -361,12 +361,12 @@ internal partial class Module1
 
 	internal static unsafe void InitWorksheetInfo(WorksheetInfo* self)
 	{
-		wzg(self, (PrintJobType)0, 0L);
+		ConstructWorksheetInfo(self, (PrintJobType)0, 0L);
 	}
 
 	internal static unsafe void* DeleteWorksheetInfo(WorksheetInfo* self, uint flags)
 	{
-		adnn(self);
+		DestructWorksheetInfo(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1328);
@@ -376,12 +376,12 @@ internal partial class Module1
 
 	internal static unsafe void InitPrintInfo(PrintInfo* self)
 	{
-		wzp(self, 0L, 0);
+		ConstructPrintInfo(self, 0L, 0);
 	}
 
 	internal static unsafe void* DeleteNestPrintSetup(NestPrintSetup* self, uint flags)
 	{
-		adxo(self);
+		DestructNestPrintSetup(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)904);
@@ -399,7 +399,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEditLayout(EditLayout* self, uint flags)
 	{
-		aeak(self);
+		DestructEditLayout(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)848);
@@ -409,7 +409,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEditLabelLayout(EditLabelLayout* self, uint flags)
 	{
-		aeai(self);
+		DestructEditLabelLayout(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1232);
@@ -419,7 +419,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEditWorksheets(EditWorksheets* self, uint flags)
 	{
-		adsl(self);
+		DestructEditWorksheets(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)2304);
@@ -429,7 +429,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteBatchPrintJob(BatchPrintJob* self, uint flags)
 	{
-		adpa(self);
+		DestructBatchPrintJob(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)920);
@@ -439,7 +439,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteChangeOrderList(ChangeOrderList* self, uint flags)
 	{
-		adow(self);
+		DestructChangeOrderList(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)880);
@@ -454,7 +454,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEditCustomOrderList(EditCustomOrderList* self, uint flags)
 	{
-		adsv(self);
+		DestructEditCustomOrderList(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1104);
@@ -469,7 +469,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteItemFolder(ItemFolder* self, uint flags)
 	{
-		xbm(self);
+		DestructItemFolder(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)112);
@@ -484,7 +484,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteItemDirectories(ItemDirectories* self, uint flags)
 	{
-		adsh(self);
+		DestructItemDirectories(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)176);
@@ -494,12 +494,12 @@ internal partial class Module1
 
 	internal static unsafe int GetPageTreeViewDefault(PageTreeView* self)
 	{
-		return adzw(self, 0L);
+		return QueryPageTreeView(self, 0L);
 	}
 
 	internal static unsafe void* DeletePageTreeView(PageTreeView* self, uint flags)
 	{
-		adzx(self);
+		DestructPageTreeView(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)672);
@@ -509,7 +509,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeletePageViewItem(PageViewItem* self, uint flags)
 	{
-		adpr(self);
+		DestructPageViewItem(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)200);
@@ -524,7 +524,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeletePageView(PageView* self, uint flags)
 	{
-		adrz(self);
+		DestructPageView(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1552);
@@ -534,7 +534,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteBrowseItemFolder(BrowseItemFolder* self, uint flags)
 	{
-		aedf(self);
+		DestructBrowseItemFolder(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)872);
@@ -544,24 +544,24 @@ internal partial class Module1
 
 	internal static unsafe void ResetSaveToItemFolder(SaveToItemFolder* self)
 	{
-		aedf((BrowseItemFolder*)self);
+		DestructBrowseItemFolder((BrowseItemFolder*)self);
 	}
 
 	internal static unsafe SaveToItemFolder* AssignSaveToItemFolder(SaveToItemFolder* self, SaveToItemFolder* source)
 	{
-		xdk((BrowseItemFolder*)self, (BrowseItemFolder*)source);
+		AssignBrowseItemFolder((BrowseItemFolder*)self, (BrowseItemFolder*)source);
 		return self;
 	}
 
 	internal static unsafe SaveToItemFolder* CopySaveToItemFolder(SaveToItemFolder* self, SaveToItemFolder* source)
 	{
-		xdk((BrowseItemFolder*)self, (BrowseItemFolder*)source);
+		AssignBrowseItemFolder((BrowseItemFolder*)self, (BrowseItemFolder*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteSaveToItemFolder(SaveToItemFolder* self, uint flags)
 	{
-		aedf((BrowseItemFolder*)self);
+		DestructBrowseItemFolder((BrowseItemFolder*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)872);
@@ -576,7 +576,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetLineSegExpansion(LineSegExpansion* self)
 	{
-		xdv(self, -1, 0L, 0L);
+		InitLineSegExpansion(self, -1, 0L, 0L);
 	}
 
 	internal static unsafe int GetLineSegmentTypeId(LineSegment* self)
@@ -586,12 +586,12 @@ internal partial class Module1
 
 	internal static unsafe void ResetLineSegment(LineSegment* self)
 	{
-		xeb(self, 0);
+		InitLineSegment(self, 0);
 	}
 
 	internal static unsafe void* DeleteLineSegment(LineSegment* self, uint flags)
 	{
-		xej(self);
+		DestructLineSegment(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)384);
@@ -606,7 +606,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteMultipleServiceLineObj(MultipleServiceLineObj* self, uint flags)
 	{
-		adyy(self);
+		DestructMultipleServiceLineObj(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)312);
@@ -616,7 +616,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteJobDXFExport(JobDXFExport* self, uint flags)
 	{
-		xfv(self);
+		DestructJobDXFExport(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)88);
@@ -626,12 +626,12 @@ internal partial class Module1
 
 	internal static unsafe void ResetJobEditNest(JobEditNest* self)
 	{
-		xga(self, 0L);
+		InitJobEditNest(self, 0L);
 	}
 
 	internal static unsafe void* DeleteJobImportItem(JobImportItem* self, uint flags)
 	{
-		xgl(self);
+		DestructJobImportItem(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)128);
@@ -646,17 +646,17 @@ internal partial class Module1
 
 	internal static unsafe void ResetJobInfo(JobInfo* self)
 	{
-		adro(self, 0L);
+		InitJobInfo(self, 0L);
 	}
 
 	internal static unsafe void ResetNCPartBatch(NCPartBatch* self)
 	{
-		xhb(self, 0U, 0);
+		InitNCPartBatch(self, 0U, 0);
 	}
 
 	internal static unsafe void* DeleteNCRequestForm(NCRequestForm* self, uint flags)
 	{
-		xhe(self);
+		DestructNCRequestForm(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)784);
@@ -679,7 +679,7 @@ internal partial class Module1
 		{
 			if (node != null)
 			{
-				result = (Storable*)xhm(node, 0);
+				result = (Storable*)ConstructJobSelNode(node, 0);
 				constructed = true;
 			}
 			else
@@ -700,12 +700,12 @@ internal partial class Module1
 
 	internal static unsafe int JobSelNodesEqual(JobSelNode* self, JobSelNode* other)
 	{
-		return (xho(self, other) == 0) ? 1 : 0;
+		return (CompareJobSelNode(self, other) == 0) ? 1 : 0;
 	}
 
 	internal static unsafe void ResetJobSelNode(JobSelNode* self)
 	{
-		xhm(self, 0);
+		ConstructJobSelNode(self, 0);
 	}
 
 	internal static unsafe int GetJobSelSetTypeId(JobSelSet* self)
@@ -715,7 +715,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetJobSelSet(JobSelSet* self)
 	{
-		xhw(self, 0L);
+		InitJobSelSet(self, 0L);
 	}
 
 	internal static unsafe int GetJobErrNodeTypeId(JobErrNode* self)
@@ -725,22 +725,22 @@ internal partial class Module1
 
 	internal static unsafe int CompareJobErrNodes(JobErrNode* self, JobErrNode* other)
 	{
-		return adoz(self, other);
+		return JobErrNodeEquals(self, other);
 	}
 
 	internal static unsafe int JobErrNodesNotEqual(JobErrNode* self, JobErrNode* other)
 	{
-		return (adoz(self, other) == 0) ? 1 : 0;
+		return (JobErrNodeEquals(self, other) == 0) ? 1 : 0;
 	}
 
 	internal static unsafe void ResetJobErrNode(JobErrNode* self)
 	{
-		xih(self, 0);
+		InitJobErrNode(self, 0);
 	}
 
 	internal static unsafe void* DeleteJobErrNode(JobErrNode* self, uint flags)
 	{
-		xil(self);
+		DestructJobErrNode(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)184);
@@ -755,7 +755,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteFabricationJob(FabricationJob* self, uint flags)
 	{
-		admz(self);
+		DestructFabricationJob(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)2960);
@@ -775,28 +775,28 @@ internal partial class Module1
 
 	internal static unsafe void ResetNomStraightList(NomStraightList* self)
 	{
-		aawq((StraightListBase*)self, 0);
+		ClearStraightListBase((StraightListBase*)self, 0);
 	}
 
 	internal static unsafe NomStraightList* AssignNomStraightList(NomStraightList* self, NomStraightList* source)
 	{
-		zjd((StraightListBase*)self, (StraightListBase*)source);
+		AssignStraightListBase((StraightListBase*)self, (StraightListBase*)source);
 		return self;
 	}
 
 	internal static unsafe int GetBatchImporterResult(BatchImporter* self)
 	{
-		return adrr((KameleonReader*)self);
+		return GetKameleonResult((KameleonReader*)self);
 	}
 
 	internal static unsafe int ImportBatchFile(BatchImporter* self, char* filename)
 	{
-		return adrs((KameleonReader*)self, filename);
+		return ReadKameleonFile((KameleonReader*)self, filename);
 	}
 
 	internal static unsafe void ResetBatchImporter(BatchImporter* self)
 	{
-		xks(self, 0L);
+		InitBatchImporter(self, 0L);
 	}
 
 	internal static unsafe void ResetPageScale(PageScale* self)
@@ -806,7 +806,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteProfiledBrowser(ProfiledBrowser* self, uint flags)
 	{
-		adly(self);
+		DestructProfiledBrowser(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)2040);
@@ -816,7 +816,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEnterItem(EnterItem* self, uint flags)
 	{
-		adpo(self);
+		DestructEnterItem(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)912);
@@ -826,7 +826,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteItemPropertyPages(ItemPropertyPages* self, uint flags)
 	{
-		xls(self);
+		DestructItemPropertyPages(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)4272);
@@ -836,7 +836,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEnterCollection(EnterCollection* self, uint flags)
 	{
-		advh(self);
+		DestructEnterCollection(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)4040);
@@ -846,7 +846,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEnterCatLibrary(EnterCatLibrary* self, uint flags)
 	{
-		aduw(self);
+		DestructEnterCatLibrary(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)3976);
@@ -856,7 +856,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEditMaintainedInfo(EditMaintainedInfo* self, uint flags)
 	{
-		xmi(self);
+		DestructEditMaintainedInfo(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1040);
@@ -871,12 +871,12 @@ internal partial class Module1
 
 	internal static unsafe void ResetExportTemplate(ExportTemplate* self)
 	{
-		xmu(self, -1, 0L);
+		InitExportTemplate(self, -1, 0L);
 	}
 
 	internal static unsafe void* DeleteExportTemplate(ExportTemplate* self, uint flags)
 	{
-		adxj(self);
+		DestructExportTemplate(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1712);
@@ -886,7 +886,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteExportDataWizard(ExportDataWizard* self, uint flags)
 	{
-		aeam(self);
+		DestructExportDataWizard(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)984);
@@ -901,7 +901,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteCustomEditJobInfo(CustomEditJobInfo* self, uint flags)
 	{
-		xnm(self);
+		DestructCustomEditJobInfo(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1144);
@@ -911,19 +911,19 @@ internal partial class Module1
 
 	internal static unsafe JobInfoStatuses* AssignJobInfoStatuses(JobInfoStatuses* self, JobInfoStatuses* source)
 	{
-		zzo((StatusListBase*)self, (StatusListBase*)source);
+		AssignStatusListBase((StatusListBase*)self, (StatusListBase*)source);
 		return self;
 	}
 
 	internal static unsafe JobInfoStatuses* CopyJobInfoStatuses(JobInfoStatuses* self, JobInfoStatuses* source)
 	{
-		zzo((StatusListBase*)self, (StatusListBase*)source);
+		AssignStatusListBase((StatusListBase*)self, (StatusListBase*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteMatchItemProperties(MatchItemProperties* self, uint flags)
 	{
-		xoc(self);
+		DestructMatchItemProperties(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)968);
@@ -946,7 +946,7 @@ internal partial class Module1
 		{
 			if (options != null)
 			{
-				result = (Storable*)xoo(options);
+				result = (Storable*)ConstructPCFOptions(options);
 				constructed = true;
 			}
 			else
@@ -967,7 +967,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeletePCFOptions(PCFOptions* self, uint flags)
 	{
-		adoj(self);
+		DestructPCFOptions(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)32);
@@ -977,31 +977,31 @@ internal partial class Module1
 
 	internal unsafe static MapPropertyDef* AssignMapPropertyDef(MapPropertyDef* self, MapPropertyDef* source)
 	{
-		aedc((CustomOrderList*)self, (CustomOrderList*)source);
+		AssignCustomOrderList((CustomOrderList*)self, (CustomOrderList*)source);
 		return self;
 	}
 
 	internal unsafe static MapPropertyDef* CopyMapPropertyDef(MapPropertyDef* self, MapPropertyDef* source)
 	{
-		aedc((CustomOrderList*)self, (CustomOrderList*)source);
+		AssignCustomOrderList((CustomOrderList*)self, (CustomOrderList*)source);
 		return self;
 	}
 
 	internal unsafe static MapPropertyDef* AssignMapPropertyDefVariant(MapPropertyDef* self, MapPropertyDef* source)
 	{
-		aedd((CustomOrderList*)self, (CustomOrderList*)source);
+		AssignCustomOrderListVariant((CustomOrderList*)self, (CustomOrderList*)source);
 		return self;
 	}
 
 	internal unsafe static MapPropertyDef* CopyMapPropertyDefVariant(MapPropertyDef* self, MapPropertyDef* source)
 	{
-		aedd((CustomOrderList*)self, (CustomOrderList*)source);
+		AssignCustomOrderListVariant((CustomOrderList*)self, (CustomOrderList*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteExportPropertyWizard(ExportPropertyWizard* self, uint flags)
 	{
-		xox(self);
+		DestructExportPropertyWizard(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1184);
@@ -1011,18 +1011,18 @@ internal partial class Module1
 
 	internal static unsafe void ResetAggregateLinks(AggregateLinks* self)
 	{
-		zha((LinkListBase*)self, 0);
+		ClearLinkListBase((LinkListBase*)self, 0);
 	}
 
 	internal static unsafe AggregateLinks* AssignAggregateLinks(AggregateLinks* self, AggregateLinks* source)
 	{
-		zgz((LinkListBase*)self, (LinkListBase*)source);
+		AssignLinkListBase((LinkListBase*)self, (LinkListBase*)source);
 		return self;
 	}
 
 	internal static unsafe AggregateLinks* CopyAggregateLinks(AggregateLinks* self, AggregateLinks* source)
 	{
-		zgz((LinkListBase*)self, (LinkListBase*)source);
+		AssignLinkListBase((LinkListBase*)self, (LinkListBase*)source);
 		return self;
 	}
 
@@ -1033,7 +1033,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteMachiningOptions(MachiningOptions* self, uint flags)
 	{
-		aecp(self);
+		DestructMachiningOptions(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)56);
@@ -1063,7 +1063,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteNestGroup(NestGroup* self, uint flags)
 	{
-		adtw(self);
+		DestructNestGroup(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)360);
@@ -1073,24 +1073,24 @@ internal partial class Module1
 
 	internal static unsafe void ResetDefineSheetOrder(DefineSheetOrder* self)
 	{
-		adow((ChangeOrderList*)self);
+		DestructChangeOrderList((ChangeOrderList*)self);
 	}
 
 	internal unsafe static DefineSheetOrder* AssignDefineSheetOrder(DefineSheetOrder* self, DefineSheetOrder* source)
 	{
-		xaw((ChangeOrderList*)self, (ChangeOrderList*)source);
+		AssignChangeOrderList((ChangeOrderList*)self, (ChangeOrderList*)source);
 		return self;
 	}
 
 	internal unsafe static DefineSheetOrder* CopyDefineSheetOrder(DefineSheetOrder* self, DefineSheetOrder* source)
 	{
-		xaw((ChangeOrderList*)self, (ChangeOrderList*)source);
+		AssignChangeOrderList((ChangeOrderList*)self, (ChangeOrderList*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteDefineSheetOrder(DefineSheetOrder* self, uint flags)
 	{
-		adow((ChangeOrderList*)self);
+		DestructChangeOrderList((ChangeOrderList*)self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)880);
@@ -1105,7 +1105,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteSheetArchive(SheetArchive* self, uint flags)
 	{
-		adub(self);
+		DestructSheetArchive(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)1312);
@@ -1115,7 +1115,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetPostProcessorDll(PostProcessorDll* self)
 	{
-		xrh(self, 0L, 0);
+		InitPostProcessorDll(self, 0L, 0);
 	}
 
 	internal static unsafe void ResetNCConfiguration(NCConfiguration* self)
@@ -1180,7 +1180,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteAutoNestShearOptions(AutoNestShearOptions* self, uint flags)
 	{
-		aduh(self);
+		DestructAutoNestShearOptions(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)792);
@@ -1190,7 +1190,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteSelectMachineForSheet(SelectMachineForSheet* self, uint flags)
 	{
-		xso(self);
+		DestructSelectMachineForSheet(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)944);
@@ -1205,18 +1205,18 @@ internal partial class Module1
 
 	internal static unsafe void ResetBadToolInfo(BadToolInfo* self)
 	{
-		aatr((ToolInfoBase*)self, 0);
+		ClearToolInfoBase((ToolInfoBase*)self, 0);
 	}
 
 	internal static unsafe BadToolInfo* AssignBadToolInfo(BadToolInfo* self, BadToolInfo* source)
 	{
-		zfz((ToolInfoBase*)self, (ToolInfoBase*)source);
+		AssignToolInfoBase((ToolInfoBase*)self, (ToolInfoBase*)source);
 		return self;
 	}
 
 	internal static unsafe void* DeleteEditWorkShop(EditWorkShop* self, uint flags)
 	{
-		adli(self);
+		DestructEditWorkShop(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)816);
@@ -1226,7 +1226,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEditFilters(EditFilters* self, uint flags)
 	{
-		adug(self);
+		DestructEditFilters(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)712);
@@ -1236,7 +1236,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteEditDecoilers(EditDecoilers* self, uint flags)
 	{
-		aebl(self);
+		DestructEditDecoilers(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)712);
@@ -1261,7 +1261,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteManToEstComparison(ManToEstComparison* self, uint flags)
 	{
-		adlq(self);
+		DestructManToEstComparison(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)968);
@@ -1271,7 +1271,7 @@ internal partial class Module1
 
 	internal static unsafe void ResetEstimatingQuote(EstimatingQuote* self)
 	{
-		aati((QuoteBase*)self, 0);
+		ClearQuoteBase((QuoteBase*)self, 0);
 	}
 
 	internal static unsafe void ResetBaseIOImport(BaseIOImport* self)
@@ -1317,7 +1317,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOTables(IOTables* self, uint flags)
 	{
-		aduf(self);
+		DestructIOTables(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)800);
@@ -1327,7 +1327,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOSpecs(IOSpecs* self, uint flags)
 	{
-		advo(self);
+		DestructIOSpecs(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1337,7 +1337,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOInsSpecs(IOInsSpecs* self, uint flags)
 	{
-		adua(self);
+		DestructIOInsSpecs(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1347,7 +1347,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOConns(IOConns* self, uint flags)
 	{
-		advk(self);
+		DestructIOConns(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1357,7 +1357,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOSeams(IOSeams* self, uint flags)
 	{
-		adox(self);
+		DestructIOSeams(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1367,7 +1367,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOStiffeners(IOStiffeners* self, uint flags)
 	{
-		aedl(self);
+		DestructIOStiffeners(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1377,7 +1377,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOSupports(IOSupports* self, uint flags)
 	{
-		adzj(self);
+		DestructIOSupports(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1387,7 +1387,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIODampers(IODampers* self, uint flags)
 	{
-		adyc(self);
+		DestructIODampers(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1397,7 +1397,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOAirturns(IOAirturns* self, uint flags)
 	{
-		adzu(self);
+		DestructIOAirturns(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1407,7 +1407,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOSplitters(IOSplitters* self, uint flags)
 	{
-		adqu(self);
+		DestructIOSplitters(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);
@@ -1417,7 +1417,7 @@ internal partial class Module1
 
 	internal static unsafe void* DeleteIOAncillary(IOAncillary* self, uint flags)
 	{
-		adno(self);
+		DestructIOAncillary(self);
 		if ((flags & (uint)1) != 0U)
 		{
 			delete((void*)self, (ulong)776);

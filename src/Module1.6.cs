@@ -13,7 +13,7 @@ internal unsafe partial class Module1
     {
         // Teardown has to finish before delete, because the members it releases live inside the
         // block that delete frees.
-        aeaz(self);
+        DestructIODatabase(self);
         // Only bit 0 is tested; any other bits in flags have no effect here.
         if ((flags & 1u) != 0u)
         {
@@ -26,7 +26,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroySections(IOSections* self, uint flags)
     {
-        adxq(self);
+        DestructIOSections(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 776uL);
@@ -47,7 +47,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyEstimateCosts(EstimateCosts* self, uint flags)
     {
-        adln(self);
+        DestructEstimateCosts(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1432uL);
@@ -70,13 +70,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ResetSpoolOutput(SpoolOutput* self)
     {
-        xyy(self, 0, 0, 0);
+        InitSpoolOutput(self, 0, 0, 0);
     }
 
 
     internal static void* DestroySpoolOutput(SpoolOutput* self, uint flags)
     {
-        xyx(self);
+        DestructSpoolOutput(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1984uL);
@@ -133,7 +133,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static int GetContainerItemCount(oglBaseContainer* self)
     {
-        return adzf(self, 0, 0);
+        return CountContainerItems(self, 0, 0);
     }
 
 
@@ -144,13 +144,13 @@ internal unsafe partial class Module1
 
     internal static int GetContainerState(oglBaseContainer* self)
     {
-        return adzg(self);
+        return QueryContainerState(self);
     }
 
 
     internal static void UpdateContainerLayout(oglBaseContainer* self)
     {
-        adzh(self);
+        LayoutContainer(self);
     }
 
 
@@ -166,7 +166,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyBaseContainer(oglBaseContainer* self, uint flags)
     {
-        adze(self);
+        DestructOglBaseContainer(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 2648uL);
@@ -220,7 +220,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ClearNodeSection(NodeSectionData* self)
     {
-        aasn((SectionDataBase*)self, 0);
+        ClearSectionDataBase((SectionDataBase*)self, 0);
     }
 
 
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static NodeSectionData* AssignNodeSection(NodeSectionData* self, NodeSectionData* other)
     {
-        zet((SectionDataBase*)self, (SectionDataBase*)other);
+        AssignSectionDataBase((SectionDataBase*)self, (SectionDataBase*)other);
         return self;
     }
 
@@ -264,7 +264,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyTakeoffView3D(TakeoffView3D* self, uint flags)
     {
-        adod(self);
+        DestructTakeoffView3D(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 2832uL);
@@ -275,7 +275,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroySubAssemblyEditor(SubAssemblyEditor* self, uint flags)
     {
-        advw(self);
+        DestructSubAssemblyEditor(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 960uL);
@@ -741,7 +741,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyDesignInterface(DesignInterface* self, uint flags)
     {
-        ados(self);
+        DestructDesignInterface(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 960uL);
@@ -814,7 +814,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyMSLInterface(MSLInterface* self, uint flags)
     {
-        adnj(self);
+        DestructMSLInterface(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 24uL);
@@ -825,7 +825,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyDesignModeGui(DesignModeGui* self, uint flags)
     {
-        adtb(self);
+        DestructDesignModeGui(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1192uL);
@@ -836,7 +836,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyServicesDbEditor(ServicesDbEditor* self, uint flags)
     {
-        adsg(self);
+        DestructServicesDbEditor(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1000uL);
@@ -847,7 +847,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyDesignObjSizing(DesignObjSizing* self, uint flags)
     {
-        adtz(self);
+        DestructDesignObjSizing(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 752uL);
@@ -858,7 +858,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyCamDesignInterface(CamDesignInterface* self, uint flags)
     {
-        adsf(self);
+        DestructCamDesignInterface(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1232uL);
@@ -869,7 +869,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyDesignLineTemplate(DesignLineTemplate* self, uint flags)
     {
-        yjt(self);
+        DestructDesignLineTemplate(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1088uL);
@@ -889,7 +889,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyAirFlowCalcDlg(AirFlowCalcDlg* self, uint flags)
     {
-        adlz(self);
+        DestructAirFlowCalcDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1296uL);
@@ -900,7 +900,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroySizeSectionDlg(SizeSectionDlg* self, uint flags)
     {
-        aedv(self);
+        DestructSizeSectionDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1192uL);
@@ -932,7 +932,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyFittingNodeDlg(FittingNodeDlg* self, uint flags)
     {
-        aede(self);
+        DestructFittingNodeDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 872uL);
@@ -952,7 +952,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyUtilityBarOptions(UtilityBarOptions* self, uint flags)
     {
-        adxh(self);
+        DestructUtilityBarOptions(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 344uL);
@@ -963,7 +963,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyAppAboutDlg(AppAboutDlg* self, uint flags)
     {
-        adlx(self);
+        DestructAppAboutDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 848uL);
@@ -974,7 +974,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroySendSupportMail(SendSupportMail* self, uint flags)
     {
-        adlo(self);
+        DestructSendSupportMail(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 896uL);
@@ -985,7 +985,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroySpoolOutputWizard(SpoolOutputWizard* self, uint flags)
     {
-        admv(self);
+        DestructSpoolOutputWizard(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 912uL);
@@ -996,7 +996,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyImportFieldsInfo(ImportFieldsInfo* self, uint flags)
     {
-        yma(self);
+        DestructImportFieldsInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 400uL);
@@ -1007,7 +1007,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyJobViewDialog(JobViewDialog* self, uint flags)
     {
-        aedb(self);
+        DestructJobViewDialog(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 736uL);
@@ -1191,7 +1191,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyBatchImportInfo(BatchImportInfo* self, uint flags)
     {
-        yog(self);
+        DestructBatchImportInfo(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 752uL);
@@ -1211,7 +1211,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyJobViewDetails(JobViewDetails* self, uint flags)
     {
-        yoo(self);
+        DestructJobViewDetails(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 408uL);
@@ -1231,7 +1231,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyJobItemReportView(JobItemReportView* self, uint flags)
     {
-        adsu(self);
+        DestructJobItemReportView(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1672uL);
@@ -1280,7 +1280,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyJobListView(JobListView* self, uint flags)
     {
-        adyr(self);
+        DestructJobListView(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1232uL);
@@ -1291,7 +1291,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyJobItemView(JobItemView* self, uint flags)
     {
-        adne(self);
+        DestructJobItemView(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1328uL);
@@ -1305,7 +1305,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ClearBitmapViewIds(BitmapViewIdList* self)
     {
-        aash((ViewIdListBase*)self, 0);
+        ClearViewIdListBase((ViewIdListBase*)self, 0);
     }
 
 
@@ -1314,14 +1314,14 @@ internal unsafe partial class Module1
     /// </summary>
     internal static BitmapViewIdList* AssignBitmapViewIds(BitmapViewIdList* self, BitmapViewIdList* other)
     {
-        zen((ViewIdListBase*)self, (ViewIdListBase*)other);
+        AssignViewIdListBase((ViewIdListBase*)self, (ViewIdListBase*)other);
         return self;
     }
 
 
     internal static void* DestroyJobViewFrame(JobViewFrame* self, uint flags)
     {
-        ypz(self);
+        DestructJobViewFrame(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 720uL);
@@ -1341,7 +1341,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyAddToJobFrame(AddToJobFrame* self, uint flags)
     {
-        adlp(self);
+        DestructAddToJobFrame(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 608uL);
@@ -1361,7 +1361,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyQuickTakeoff(QuickTakeoff* self, uint flags)
     {
-        aeas(self);
+        DestructQuickTakeoff(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 3768uL);
@@ -1375,7 +1375,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ResetTakeoffStruct(TakeoffStruct* self)
     {
-        yrm(self, 0, uint.MaxValue);
+        InitTakeoffStruct(self, 0, uint.MaxValue);
     }
 
 
@@ -1390,7 +1390,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyPatFrame(PatFrame* self, uint flags)
     {
-        adnd(self);
+        DestructPatFrame(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 2696uL);
@@ -1401,7 +1401,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyTakeOffDialog(TakeOffDialog* self, uint flags)
     {
-        aecn(self);
+        DestructTakeOffDialog(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 2256uL);
@@ -1425,13 +1425,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void ResetBatchConfig(BatchConfig* self)
     {
-        ysh(self, 0);
+        InitBatchConfig(self, 0);
     }
 
 
     internal static void* DestroyBatchConfig(BatchConfig* self, uint flags)
     {
-        ysg(self);
+        DestructBatchConfig(self);
         if ((flags & 1u) != 0u)
         {
             // BatchConfig is the largest record released here, at 11344 bytes.
@@ -1452,7 +1452,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyTableNameLinker(TableNameLinker* self, uint flags)
     {
-        ytb(self);
+        DestructTableNameLinker(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 880uL);
@@ -1463,7 +1463,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyAppWelcomeForm(AppWelcomeForm* self, uint flags)
     {
-        ytn(self);
+        DestructAppWelcomeForm(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 944uL);
@@ -1483,7 +1483,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyJobBrowser(JobBrowser* self, uint flags)
     {
-        adrh(self);
+        DestructJobBrowser(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1336uL);
@@ -1503,7 +1503,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyExportSystemsDlg(ExportSystemsDlg* self, uint flags)
     {
-        adzn(self);
+        DestructExportSystemsDlg(self);
         if ((flags & 1u) != 0u)
         {
             // The export systems dialog is 26464 bytes, 8 fewer than the import dialog below.
@@ -1515,7 +1515,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyImportSystemsDlg(ImportSystemsDlg* self, uint flags)
     {
-        adtn(self);
+        DestructImportSystemsDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 26472uL);
@@ -1526,7 +1526,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyManageTemplatesDlg(ManageTemplatesDlg* self, uint flags)
     {
-        adur(self);
+        DestructManageTemplatesDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 728uL);
@@ -1541,7 +1541,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ManageServicesDlg* AssignManageServicesDlg(ManageServicesDlg* self, ManageServicesDlg* other)
     {
-        yvc((ManageTemplatesDlg*)self, (ManageTemplatesDlg*)other);
+        AssignManageTemplatesDlg((ManageTemplatesDlg*)self, (ManageTemplatesDlg*)other);
         return self;
     }
 
@@ -1552,7 +1552,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static void* DestroyManageServicesDlg(ManageServicesDlg* self, uint flags)
     {
-        aeao(self);
+        DestructManageServicesDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 728uL);
@@ -1572,7 +1572,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyExportProfilesDlg(ExportProfilesDlg* self, uint flags)
     {
-        adpf(self);
+        DestructExportProfilesDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 984uL);
@@ -1587,14 +1587,14 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ImportProfilesDlg* AssignImportProfilesDlg(ImportProfilesDlg* self, ImportProfilesDlg* other)
     {
-        yvn((ExportProfilesDlg*)self, (ExportProfilesDlg*)other);
+        AssignExportProfilesDlg((ExportProfilesDlg*)self, (ExportProfilesDlg*)other);
         return self;
     }
 
 
     internal static void* DestroyImportProfilesDlg(ImportProfilesDlg* self, uint flags)
     {
-        adpv(self);
+        DestructImportProfilesDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 984uL);
@@ -1605,7 +1605,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroySelectProductDlg(SelectProductDlg* self, uint flags)
     {
-        adxt(self);
+        DestructSelectProductDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 696uL);
@@ -1616,7 +1616,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyCacheItemShortListDlg(CacheItemShortListDlg* self, uint flags)
     {
-        aduv(self);
+        DestructCacheItemShortListDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 688uL);
@@ -1648,7 +1648,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyDbEditor(DbEditor* self, uint flags)
     {
-        ywp(self);
+        DestructDbEditor(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 1464uL);
@@ -1659,7 +1659,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyTrimbleViewDlg(TrimbleViewDlg* self, uint flags)
     {
-        aebf(self);
+        DestructTrimbleViewDlg(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 744uL);
@@ -1670,7 +1670,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyTrimblePointSort(TrimblePointSort* self, uint flags)
     {
-        adov(self);
+        DestructTrimblePointSort(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 4600uL);
@@ -1716,7 +1716,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyFrameLayoutMDIWindow(FrameLayoutMDIWindow* self, uint flags)
     {
-        advp(self);
+        DestructFrameLayoutMDIWindow(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 640uL);
@@ -1748,7 +1748,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyNestFrame(NestFrame* self, uint flags)
     {
-        adot(self);
+        DestructNestFrame(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 936uL);
@@ -1759,7 +1759,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyManualNest(ManualNest* self, uint flags)
     {
-        adrk(self);
+        DestructManualNest(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 880uL);
@@ -1770,7 +1770,7 @@ internal unsafe partial class Module1
 
     internal static void ResetProfilerStruct(ProfilerStruct* self)
     {
-        yyw(self, 0, 0, 0);
+        InitProfilerStruct(self, 0, 0, 0);
     }
 
 
@@ -1847,7 +1847,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroyOglOpusFrame(oglOpusFrame* self, uint flags)
     {
-        adud(self);
+        DestructOglOpusFrame(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 4408uL);
@@ -1858,13 +1858,13 @@ internal unsafe partial class Module1
 
     internal static void ResetEditRemnant(EditRemnantStruct* self)
     {
-        yzw(self, 0, 0, 0);
+        InitEditRemnantStruct(self, 0, 0, 0);
     }
 
 
     internal static void* DestroyRemnantEditorFrame(RemnantEditorFrame* self, uint flags)
     {
-        yzz(self);
+        DestructRemnantEditorFrame(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 984uL);
@@ -1884,7 +1884,7 @@ internal unsafe partial class Module1
 
     internal static void* DestroySheetStockFrame(SheetStockFrame* self, uint flags)
     {
-        adqk(self);
+        DestructSheetStockFrame(self);
         if ((flags & 1u) != 0u)
         {
             delete(self, 848uL);

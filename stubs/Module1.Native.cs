@@ -29,7 +29,7 @@ internal unsafe partial class Module1
     internal static void SetColorValue(wColor* self, uint value) { *(uint*)self = value; }
     internal static void ResetChecksumValue(MemCheckSum* self, int value) { *(int*)self = value; }
     internal static void InitIdTracker(IdTracker* self, int next, int arg2) { *(int*)self = next; }
-    internal static void aedg(UnitType* self, uint value) { *(uint*)self = value; }
+    internal static void InitUnitType(UnitType* self, uint value) { *(uint*)self = value; }
     internal static void ClearUnitTypeBits(UnitType* self, uint mask) { *(uint*)self &= ~mask; }
     internal static void AddPoint(rPoint* self, rPoint* other) { ((double*)self)[0] += ((double*)other)[0]; ((double*)self)[1] += ((double*)other)[1]; }
     internal static void SubtractPoint(rPoint* self, rPoint* other) { ((double*)self)[0] -= ((double*)other)[0]; ((double*)self)[1] -= ((double*)other)[1]; }
@@ -40,13 +40,13 @@ internal unsafe partial class Module1
     internal static void GetMouseWheelEventPos(MouseWheelEvt* self, wPoint* pos) { *(long*)pos = *(long*)self; }
     internal static void SetVoidBuffer(VoidBuffer* self, ulong size) { delete(*(void**)self); *(void**)self = size > 0 ? @new(size) : null; }
     internal static void SetNamedVoidBuffer(NamedVoidBuffer* self, char* name, ulong size) { SetVoidBuffer((VoidBuffer*)self, size); }
-    internal static void adpt(IslandLoc* self, uint value, long arg2, int arg3) { *(uint*)self = value; }
-    internal static int adpu(IslandLoc* self) { return *(int*)self; }
+    internal static void InitIslandLoc(IslandLoc* self, uint value, long arg2, int arg3) { *(uint*)self = value; }
+    internal static int GetIslandLocation(IslandLoc* self) { return *(int*)self; }
     internal static void SetDbLockerLocks(DbLocker* self, int locks) { *(int*)self = locks; }
     internal static int CompareDbLocker(DbLocker* self, DbLocker* other) { return SameBytes(self, other, 4) ? 0 : 1; }
     internal static void SetSpecInfo(SpecInfo* self, int index, char* arg2, char* arg3) { *(int*)self = index; *(char**)((byte*)self + 8) = arg2; *(char**)((byte*)self + 16) = arg3; }
     internal static void CopyKeeperSlot(KeeperSlots* self, sbyte slot, KeeperSlots* other) { ((void**)self)[slot] = ((void**)other)[slot]; }
-    internal static void* adwj(LocalSettings* self, int group, int index) { return (byte*)self + 8 * (3 * group + index); }
+    internal static void* GetLocalSettingsField(LocalSettings* self, int group, int index) { return (byte*)self + 8 * (3 * group + index); }
     private static AppInterface* appInterface;
     internal static AppInterface* GetAppInterface() { if (appInterface == null) { appInterface = (AppInterface*)@new(2128); } return appInterface; }
     internal static int IsAppEntryInstalling(AppEntry* self) { return *(int*)self; }
@@ -55,10 +55,10 @@ internal unsafe partial class Module1
     private static bool SameBytes(void* self, void* other, int size) { for (int i = 0; i < size; i++) { if (((byte*)self)[i] != ((byte*)other)[i]) { return false; } } return true; }
     internal static int CompareBreakpointTable(BreakpointTable* self, BreakpointTable* other) { return SameBytes(self, other, 72) ? 0 : 1; }
     internal static int CompareSpecInfo(SpecInfo* self, SpecInfo* other) { return SameBytes(self, other, 336) ? 0 : 1; }
-    internal static int aebj(Point3D* self, Point3D* other) { return SameBytes(self, other, 40) ? 0 : 1; }
-    internal static int adyf(Shell3D* self, Shell3D* other, int arg2) { return SameBytes(self, other, 712) ? 1 : 0; }
-    internal static int xho(JobSelNode* self, JobSelNode* other) { return SameBytes(self, other, 40) ? 0 : 1; }
-    internal static int adoz(JobErrNode* self, JobErrNode* other) { return SameBytes(self, other, 184) ? 1 : 0; }
+    internal static int ComparePoint3D(Point3D* self, Point3D* other) { return SameBytes(self, other, 40) ? 0 : 1; }
+    internal static int Shell3DEquals(Shell3D* self, Shell3D* other, int arg2) { return SameBytes(self, other, 712) ? 1 : 0; }
+    internal static int CompareJobSelNode(JobSelNode* self, JobSelNode* other) { return SameBytes(self, other, 40) ? 0 : 1; }
+    internal static int JobErrNodeEquals(JobErrNode* self, JobErrNode* other) { return SameBytes(self, other, 184) ? 1 : 0; }
 
     // Text: a MapText holds at offset 0 a zero-terminated UTF-16 string on the @new heap, or null
     // for the empty text; a CodepageText holds its code page at 0 and its text pointer at 8.
@@ -108,13 +108,13 @@ internal unsafe partial class Module1
         return count;
     }
     internal static ulong SeekFile(SimpleFile* self, ulong pos, int fromEnd) { return (ulong)GetFileStream(self).Seek(fromEnd != 0 ? -(long)pos : (long)pos, fromEnd != 0 ? SeekOrigin.End : SeekOrigin.Begin); }
-    internal static int adrs(KameleonReader* self, char* name)
+    internal static int ReadKameleonFile(KameleonReader* self, char* name)
     {
         try { File.OpenRead(new string(name)).Dispose(); *(int*)self = 1; }
         catch (Exception) { *(int*)self = 0; }
         return *(int*)self;
     }
-    internal static int adrr(KameleonReader* self) { return *(int*)self; }
+    internal static int GetKameleonResult(KameleonReader* self) { return *(int*)self; }
 
     // COM and C++ runtime.
     internal static void VariantInit(tagVARIANT* self) { *(ushort*)self = 0; }
@@ -135,163 +135,163 @@ internal unsafe partial class Module1
     internal static readonly char* defItemReport = emptyText, defAncillaryReport = emptyText, defNestReport = emptyText,
         defLinearNestReport = emptyText, defPartReport = emptyText, defMachineUseReport = emptyText;
 
-    // Admj's metric is 0.0 here.
-    internal static void admj(ItemStruct* self, MapReal* result, uint mask, void* arg3) { *(double*)result = 0.0; }
+    // ComputeItemMetric writes 0.0 into its result here.
+    internal static void ComputeItemMetric(ItemStruct* self, MapReal* result, uint mask, void* arg3) { *(double*)result = 0.0; }
 
     // Everything else: teardown, construction, resets and setters with nothing to do here.
-    internal static void aash(ViewIdListBase* self, int arg1) { }
-    internal static void aasn(SectionDataBase* self, int arg1) { }
-    internal static void aati(QuoteBase* self, int arg1) { }
-    internal static void aatr(ToolInfoBase* self, int arg1) { }
-    internal static void aawq(StraightListBase* self, int arg1) { }
-    internal static void aaym(CacheBase* self, int arg1) { }
-    internal static void abcg(HoleList* self, int arg1) { }
-    internal static void abih(NativeRecord* self, int arg1) { }
-    internal static void adli(EditWorkShop* self) { }
-    internal static void adll(LabelStruct* self, LabelType arg1, void* arg2) { }
-    internal static void adln(EstimateCosts* self) { }
-    internal static void adlo(SendSupportMail* self) { }
-    internal static void adlp(AddToJobFrame* self) { }
-    internal static void adlq(ManToEstComparison* self) { }
-    internal static void adlx(AppAboutDlg* self) { }
-    internal static void adly(ProfiledBrowser* self) { }
-    internal static void adlz(AirFlowCalcDlg* self) { }
-    internal static void admg(ItemStruct* self) { }
-    internal static void admi(ItemStruct* self, MemCheckSum* arg1, int arg2, int arg3, int arg4) { }
-    internal static void admu(Pattern* self) { }
-    internal static void admv(SpoolOutputWizard* self) { }
-    internal static void admy(SplitterInfo* self) { }
-    internal static void admz(FabricationJob* self) { }
-    internal static void adnd(PatFrame* self) { }
-    internal static void adne(JobItemView* self) { }
-    internal static void adnj(MSLInterface* self) { }
-    internal static void adnn(WorksheetInfo* self) { }
-    internal static void adno(IOAncillary* self) { }
-    internal static void adnq(SubAssemblyInfo* self) { }
-    internal static void adnv(DesignTerminal* self) { }
-    internal static void adoc(PatternDim* self) { }
-    internal static void adod(TakeoffView3D* self) { }
-    internal static void adoj(PCFOptions* self) { }
-    internal static void adoo(DiscountInfo* self, int arg1) { }
-    internal static void adop(AutoOversizer* self) { }
-    internal static void ados(DesignInterface* self) { }
-    internal static void adot(NestFrame* self) { }
-    internal static void adov(TrimblePointSort* self) { }
-    internal static void adow(ChangeOrderList* self) { }
-    internal static void adox(IOSeams* self) { }
-    internal static void adpa(BatchPrintJob* self) { }
-    internal static void adpf(ExportProfilesDlg* self) { }
-    internal static void adph(Rect3D* self) { }
-    internal static void adpj(DesignObj* self) { }
-    internal static void adpl(DesignFitting* self) { }
-    internal static void adpo(EnterItem* self) { }
-    internal static void adpr(PageViewItem* self) { }
-    internal static void adpv(ImportProfilesDlg* self) { }
-    internal static void adqd(StoredPart* self) { }
-    internal static void adqe(PatternOption* self) { }
-    internal static void adqk(SheetStockFrame* self) { }
-    internal static void adqu(IOSplitters* self) { }
-    internal static void adqv(DesignReportBase* self) { }
-    internal static void adrh(JobBrowser* self) { }
-    internal static void adri(CircStraight* self) { }
-    internal static void adrk(ManualNest* self) { }
-    internal static void adro(JobInfo* self, long arg1) { }
-    internal static void adrz(PageView* self) { }
-    internal static void adsa(ProductInfo* self) { }
-    internal static void adsf(CamDesignInterface* self) { }
-    internal static void adsg(ServicesDbEditor* self) { }
-    internal static void adsh(ItemDirectories* self) { }
-    internal static void adsl(EditWorksheets* self) { }
-    internal static void adsq(Def* self) { }
-    internal static int adsr(Def* self, uint arg1) { return 0; }
-    internal static int adss(Def* self, uint arg1) { return 0; }
-    internal static int adst(Def* self, uint arg1) { return 0; }
-    internal static void adsu(JobItemReportView* self) { }
-    internal static void adsv(EditCustomOrderList* self) { }
-    internal static void adtb(DesignModeGui* self) { }
-    internal static void adtc(Pattern3D* self) { }
-    internal static void adti(MatchConnDlg* self) { }
-    internal static void adtn(ImportSystemsDlg* self) { }
-    internal static void adtw(NestGroup* self) { }
-    internal static void adtz(DesignObjSizing* self) { }
-    internal static void adua(IOInsSpecs* self) { }
-    internal static void adub(SheetArchive* self) { }
-    internal static void adud(oglOpusFrame* self) { }
-    internal static void aduf(IOTables* self) { }
-    internal static void adug(EditFilters* self) { }
-    internal static void aduh(AutoNestShearOptions* self) { }
-    internal static void aduo(Def3D* self) { }
-    internal static void adur(ManageTemplatesDlg* self) { }
-    internal static void aduv(CacheItemShortListDlg* self) { }
-    internal static void aduw(EnterCatLibrary* self) { }
-    internal static void adux(Surface* self) { }
-    internal static void advh(EnterCollection* self) { }
-    internal static void advi(NodeExpansion* self) { }
-    internal static void advk(IOConns* self) { }
-    internal static void advo(IOSpecs* self) { }
-    internal static void advp(FrameLayoutMDIWindow* self) { }
-    internal static void advr(Section* self, long arg1, KerfType arg2) { }
-    internal static void advw(SubAssemblyEditor* self) { }
-    internal static void adwe(TimesTable* self) { }
-    internal static Matrix3D* adxd(Matrix3D* self) { return self; }
-    internal static void adxh(UtilityBarOptions* self) { }
-    internal static void adxj(ExportTemplate* self) { }
-    internal static void adxn(ConnectorInfo* self) { }
-    internal static void adxo(NestPrintSetup* self) { }
-    internal static void adxq(IOSections* self) { }
-    internal static void adxt(SelectProductDlg* self) { }
-    internal static void adyc(IODampers* self) { }
-    internal static void adyd(Shell3D* self) { }
-    internal static void adyr(JobListView* self) { }
-    internal static void adys(ZoneLayout* self) { }
-    internal static void adyy(MultipleServiceLineObj* self) { }
-    internal static void adzd(BendingInfo* self) { }
-    internal static void adze(oglBaseContainer* self) { }
-    internal static int adzf(oglBaseContainer* self, int arg1, int arg2) { return 0; }
-    internal static int adzg(oglBaseContainer* self) { return 0; }
-    internal static void adzh(oglBaseContainer* self) { }
-    internal static void adzj(IOSupports* self) { }
-    internal static void adzn(ExportSystemsDlg* self) { }
-    internal static void adzs(InsulationInfo* self) { }
-    internal static void adzu(IOAirturns* self) { }
-    internal static int adzw(PageTreeView* self, long arg1) { return 0; }
-    internal static void adzx(PageTreeView* self) { }
-    internal static void aeaa(LineNode* self) { }
-    internal static void aeai(EditLabelLayout* self) { }
-    internal static void aeaj(Ellipse3D* self) { }
-    internal static void aeak(EditLayout* self) { }
-    internal static void aeam(ExportDataWizard* self) { }
-    internal static void aeao(ManageServicesDlg* self) { }
-    internal static void aear(CadDuctInfo* self) { }
-    internal static void aeas(QuickTakeoff* self) { }
-    internal static void aeaw(ItemSectionInfo* self, long arg1) { }
-    internal static void aeax(Part* self) { }
-    internal static void aeay(QuickPrinter* self) { }
-    internal static void aeaz(IODatabase* self) { }
-    internal static void aebc(MachineInfo* self) { }
-    internal static void aebf(TrimbleViewDlg* self) { }
-    internal static Point3D* aebg(Point3D* self) { return self; }
-    internal static void aebh(Point3D* self) { }
-    internal static void aebk(Island* self) { }
-    internal static void aebl(EditDecoilers* self) { }
-    internal static void aebo(HosePipe* self) { }
-    internal static void aebt(LineSection* self) { }
-    internal static void aebu(MapDatabase* self) { }
-    internal static void aeck(ConnectorBox* self) { }
-    internal static void aecn(TakeOffDialog* self) { }
-    internal static void aecp(MachiningOptions* self) { }
-    internal static void aect(FrameLayoutObj* self) { }
-    internal static void aecw(IgnorePropertiesDlg* self) { }
-    internal static void aedb(JobViewDialog* self) { }
-    internal static void aedc(CustomOrderList* self, CustomOrderList* other) { }
-    internal static void aedd(CustomOrderList* self, CustomOrderList* other) { }
-    internal static void aede(FittingNodeDlg* self) { }
-    internal static void aedf(BrowseItemFolder* self) { }
-    internal static void aedl(IOStiffeners* self) { }
-    internal static void aedn(MachineGroupInfo* self) { }
-    internal static void aeds(ProfileManager* self) { }
-    internal static void aedv(SizeSectionDlg* self) { }
-    internal static ItemCost* aizy(ItemCost* self, void* arg1) { return self; }
+    internal static void ClearViewIdListBase(ViewIdListBase* self, int arg1) { }
+    internal static void ClearSectionDataBase(SectionDataBase* self, int arg1) { }
+    internal static void ClearQuoteBase(QuoteBase* self, int arg1) { }
+    internal static void ClearToolInfoBase(ToolInfoBase* self, int arg1) { }
+    internal static void ClearStraightListBase(StraightListBase* self, int arg1) { }
+    internal static void ClearCacheBase(CacheBase* self, int arg1) { }
+    internal static void ClearHoleList(HoleList* self, int arg1) { }
+    internal static void ClearNativeRecord(NativeRecord* self, int arg1) { }
+    internal static void DestructEditWorkShop(EditWorkShop* self) { }
+    internal static void InitLabelStruct(LabelStruct* self, LabelType arg1, void* arg2) { }
+    internal static void DestructEstimateCosts(EstimateCosts* self) { }
+    internal static void DestructSendSupportMail(SendSupportMail* self) { }
+    internal static void DestructAddToJobFrame(AddToJobFrame* self) { }
+    internal static void DestructManToEstComparison(ManToEstComparison* self) { }
+    internal static void DestructAppAboutDlg(AppAboutDlg* self) { }
+    internal static void DestructProfiledBrowser(ProfiledBrowser* self) { }
+    internal static void DestructAirFlowCalcDlg(AirFlowCalcDlg* self) { }
+    internal static void DestructItemStruct(ItemStruct* self) { }
+    internal static void ComputeItemStructChecksum(ItemStruct* self, MemCheckSum* arg1, int arg2, int arg3, int arg4) { }
+    internal static void DestructPattern(Pattern* self) { }
+    internal static void DestructSpoolOutputWizard(SpoolOutputWizard* self) { }
+    internal static void DestructSplitterInfo(SplitterInfo* self) { }
+    internal static void DestructFabricationJob(FabricationJob* self) { }
+    internal static void DestructPatFrame(PatFrame* self) { }
+    internal static void DestructJobItemView(JobItemView* self) { }
+    internal static void DestructMSLInterface(MSLInterface* self) { }
+    internal static void DestructWorksheetInfo(WorksheetInfo* self) { }
+    internal static void DestructIOAncillary(IOAncillary* self) { }
+    internal static void DestructSubAssemblyInfo(SubAssemblyInfo* self) { }
+    internal static void DestructDesignTerminal(DesignTerminal* self) { }
+    internal static void DestructPatternDim(PatternDim* self) { }
+    internal static void DestructTakeoffView3D(TakeoffView3D* self) { }
+    internal static void DestructPCFOptions(PCFOptions* self) { }
+    internal static void InitDiscountInfo(DiscountInfo* self, int arg1) { }
+    internal static void DestructAutoOversizer(AutoOversizer* self) { }
+    internal static void DestructDesignInterface(DesignInterface* self) { }
+    internal static void DestructNestFrame(NestFrame* self) { }
+    internal static void DestructTrimblePointSort(TrimblePointSort* self) { }
+    internal static void DestructChangeOrderList(ChangeOrderList* self) { }
+    internal static void DestructIOSeams(IOSeams* self) { }
+    internal static void DestructBatchPrintJob(BatchPrintJob* self) { }
+    internal static void DestructExportProfilesDlg(ExportProfilesDlg* self) { }
+    internal static void DestructRect3D(Rect3D* self) { }
+    internal static void DestructDesignObj(DesignObj* self) { }
+    internal static void DestructDesignFitting(DesignFitting* self) { }
+    internal static void DestructEnterItem(EnterItem* self) { }
+    internal static void DestructPageViewItem(PageViewItem* self) { }
+    internal static void DestructImportProfilesDlg(ImportProfilesDlg* self) { }
+    internal static void DestructStoredPart(StoredPart* self) { }
+    internal static void DestructPatternOption(PatternOption* self) { }
+    internal static void DestructSheetStockFrame(SheetStockFrame* self) { }
+    internal static void DestructIOSplitters(IOSplitters* self) { }
+    internal static void DestructDesignReportBase(DesignReportBase* self) { }
+    internal static void DestructJobBrowser(JobBrowser* self) { }
+    internal static void DestructCircStraight(CircStraight* self) { }
+    internal static void DestructManualNest(ManualNest* self) { }
+    internal static void InitJobInfo(JobInfo* self, long arg1) { }
+    internal static void DestructPageView(PageView* self) { }
+    internal static void DestructProductInfo(ProductInfo* self) { }
+    internal static void DestructCamDesignInterface(CamDesignInterface* self) { }
+    internal static void DestructServicesDbEditor(ServicesDbEditor* self) { }
+    internal static void DestructItemDirectories(ItemDirectories* self) { }
+    internal static void DestructEditWorksheets(EditWorksheets* self) { }
+    internal static void DestructDef(Def* self) { }
+    internal static int ComputeDefExtent(Def* self, uint arg1) { return 0; }
+    internal static int ComputeDefBound(Def* self, uint arg1) { return 0; }
+    internal static int ComputeDefLimit(Def* self, uint arg1) { return 0; }
+    internal static void DestructJobItemReportView(JobItemReportView* self) { }
+    internal static void DestructEditCustomOrderList(EditCustomOrderList* self) { }
+    internal static void DestructDesignModeGui(DesignModeGui* self) { }
+    internal static void DestructPattern3D(Pattern3D* self) { }
+    internal static void DestructMatchConnDlg(MatchConnDlg* self) { }
+    internal static void DestructImportSystemsDlg(ImportSystemsDlg* self) { }
+    internal static void DestructNestGroup(NestGroup* self) { }
+    internal static void DestructDesignObjSizing(DesignObjSizing* self) { }
+    internal static void DestructIOInsSpecs(IOInsSpecs* self) { }
+    internal static void DestructSheetArchive(SheetArchive* self) { }
+    internal static void DestructOglOpusFrame(oglOpusFrame* self) { }
+    internal static void DestructIOTables(IOTables* self) { }
+    internal static void DestructEditFilters(EditFilters* self) { }
+    internal static void DestructAutoNestShearOptions(AutoNestShearOptions* self) { }
+    internal static void DestructDef3D(Def3D* self) { }
+    internal static void DestructManageTemplatesDlg(ManageTemplatesDlg* self) { }
+    internal static void DestructCacheItemShortListDlg(CacheItemShortListDlg* self) { }
+    internal static void DestructEnterCatLibrary(EnterCatLibrary* self) { }
+    internal static void DestructSurface(Surface* self) { }
+    internal static void DestructEnterCollection(EnterCollection* self) { }
+    internal static void DestructNodeExpansion(NodeExpansion* self) { }
+    internal static void DestructIOConns(IOConns* self) { }
+    internal static void DestructIOSpecs(IOSpecs* self) { }
+    internal static void DestructFrameLayoutMDIWindow(FrameLayoutMDIWindow* self) { }
+    internal static void InitSection(Section* self, long arg1, KerfType arg2) { }
+    internal static void DestructSubAssemblyEditor(SubAssemblyEditor* self) { }
+    internal static void DestructTimesTable(TimesTable* self) { }
+    internal static Matrix3D* ConstructMatrix3D(Matrix3D* self) { return self; }
+    internal static void DestructUtilityBarOptions(UtilityBarOptions* self) { }
+    internal static void DestructExportTemplate(ExportTemplate* self) { }
+    internal static void DestructConnectorInfo(ConnectorInfo* self) { }
+    internal static void DestructNestPrintSetup(NestPrintSetup* self) { }
+    internal static void DestructIOSections(IOSections* self) { }
+    internal static void DestructSelectProductDlg(SelectProductDlg* self) { }
+    internal static void DestructIODampers(IODampers* self) { }
+    internal static void DestructShell3D(Shell3D* self) { }
+    internal static void DestructJobListView(JobListView* self) { }
+    internal static void DestructZoneLayout(ZoneLayout* self) { }
+    internal static void DestructMultipleServiceLineObj(MultipleServiceLineObj* self) { }
+    internal static void DestructBendingInfo(BendingInfo* self) { }
+    internal static void DestructOglBaseContainer(oglBaseContainer* self) { }
+    internal static int CountContainerItems(oglBaseContainer* self, int arg1, int arg2) { return 0; }
+    internal static int QueryContainerState(oglBaseContainer* self) { return 0; }
+    internal static void LayoutContainer(oglBaseContainer* self) { }
+    internal static void DestructIOSupports(IOSupports* self) { }
+    internal static void DestructExportSystemsDlg(ExportSystemsDlg* self) { }
+    internal static void DestructInsulationInfo(InsulationInfo* self) { }
+    internal static void DestructIOAirturns(IOAirturns* self) { }
+    internal static int QueryPageTreeView(PageTreeView* self, long arg1) { return 0; }
+    internal static void DestructPageTreeView(PageTreeView* self) { }
+    internal static void DestructLineNode(LineNode* self) { }
+    internal static void DestructEditLabelLayout(EditLabelLayout* self) { }
+    internal static void DestructEllipse3D(Ellipse3D* self) { }
+    internal static void DestructEditLayout(EditLayout* self) { }
+    internal static void DestructExportDataWizard(ExportDataWizard* self) { }
+    internal static void DestructManageServicesDlg(ManageServicesDlg* self) { }
+    internal static void DestructCadDuctInfo(CadDuctInfo* self) { }
+    internal static void DestructQuickTakeoff(QuickTakeoff* self) { }
+    internal static void InitItemSectionInfo(ItemSectionInfo* self, long arg1) { }
+    internal static void DestructPart(Part* self) { }
+    internal static void DestructQuickPrinter(QuickPrinter* self) { }
+    internal static void DestructIODatabase(IODatabase* self) { }
+    internal static void DestructMachineInfo(MachineInfo* self) { }
+    internal static void DestructTrimbleViewDlg(TrimbleViewDlg* self) { }
+    internal static Point3D* ConstructPoint3D(Point3D* self) { return self; }
+    internal static void DestructPoint3D(Point3D* self) { }
+    internal static void DestructIsland(Island* self) { }
+    internal static void DestructEditDecoilers(EditDecoilers* self) { }
+    internal static void DestructHosePipe(HosePipe* self) { }
+    internal static void DestructLineSection(LineSection* self) { }
+    internal static void DestructMapDatabase(MapDatabase* self) { }
+    internal static void DestructConnectorBox(ConnectorBox* self) { }
+    internal static void DestructTakeOffDialog(TakeOffDialog* self) { }
+    internal static void DestructMachiningOptions(MachiningOptions* self) { }
+    internal static void DestructFrameLayoutObj(FrameLayoutObj* self) { }
+    internal static void DestructIgnorePropertiesDlg(IgnorePropertiesDlg* self) { }
+    internal static void DestructJobViewDialog(JobViewDialog* self) { }
+    internal static void AssignCustomOrderList(CustomOrderList* self, CustomOrderList* other) { }
+    internal static void AssignCustomOrderListVariant(CustomOrderList* self, CustomOrderList* other) { }
+    internal static void DestructFittingNodeDlg(FittingNodeDlg* self) { }
+    internal static void DestructBrowseItemFolder(BrowseItemFolder* self) { }
+    internal static void DestructIOStiffeners(IOStiffeners* self) { }
+    internal static void DestructMachineGroupInfo(MachineGroupInfo* self) { }
+    internal static void DestructProfileManager(ProfileManager* self) { }
+    internal static void DestructSizeSectionDlg(SizeSectionDlg* self) { }
+    internal static ItemCost* ConstructItemCost(ItemCost* self, void* arg1) { return self; }
     internal static void AssignComboBox(ComboBox* self, ComboBox* other) { }
     internal static void AssignControl(Control* self, Control* other) { }
     internal static void AssignDiskFile(DiskFile* self, DiskFile* other) { }
@@ -417,113 +417,113 @@ internal unsafe partial class Module1
     internal static void SetMapFile(MapFile* self, void* arg1) { }
     internal static void SetShellFolder(wShellFolder* self, void* arg1) { }
     internal static void ToolBarSetCommandEnabled(ToolBar* self, uint arg1, int arg2) { }
-    internal static void ukd(MachineInfo* self, int arg1) { }
-    internal static void ukx(DecoilerMachine* self) { }
-    internal static void uky(DecoilerMachine* self, long arg1) { }
-    internal static void ulm(NestingOptions* self) { }
-    internal static void una(ViewerInfo* self) { }
-    internal static void unw(TakeOffInfo* self) { }
-    internal static void uoq(AncillaryPart* self) { }
-    internal static void uqh(ConnectorInfo* self, long arg1) { }
-    internal static void uqt(ConnectorDatabase* self) { }
-    internal static void urb(StiffenerInfo* self) { }
-    internal static void urm(StiffenerDatabase* self) { }
-    internal static void uru(SplitterInfo* self, int arg1) { }
-    internal static void uty(EstimatingInfo* self) { }
-    internal static void uuy(ProductEntry* self, long arg1, int arg2) { }
-    internal static void uvq(TimesTableDatabase* self) { }
-    internal static void uwb(PriceList* self) { }
-    internal static void uwk(SupplierGroup* self) { }
-    internal static void uwr(SupplierGroupDatabase* self) { }
-    internal static void vfr(Island* self, CutType arg1) { }
-    internal static Def3D* vir(Def3D* self) { return self; }
-    internal static void vjk(Face3D* self, uint arg1) { }
-    internal static void vlk(Shell3D* self, uint arg1) { }
-    internal static CADEndInfo3D* vlr(CADEndInfo3D* self) { return self; }
-    internal static void vlu(CADEndInfo3D* self) { }
-    internal static void vql(Pattern* self, void* arg1) { }
-    internal static void vva(EditAddressBook* self) { }
-    internal static InsulationInfo* vwn(InsulationInfo* self) { return self; }
-    internal static void vwt(ConnDef* self, int arg1, void* arg2, ConnectorType arg3, ConnectorEndType arg4) { }
-    internal static void vxc(SeamDef* self, int arg1, int arg2, int arg3, void* arg4) { }
-    internal static void vxo(SplitterDef* self, int arg1) { }
-    internal static void vyc(DamperDef* self, int arg1, int arg2, void* arg3) { }
-    internal static AirturnDef* vyo(AirturnDef* self, int arg1) { return self; }
-    internal static void vze(StiffenerDef* self) { }
-    internal static void vzf(StiffenerDef* self, int arg1) { }
-    internal static DimOptDef* wao(DimOptDef* self, int arg1, int arg2) { return self; }
-    internal static void wbs(ItemCost* self) { }
-    internal static CadPosInfo* wcd(CadPosInfo* self) { return self; }
-    internal static void wcw(StoredPart* self, void* arg1, int arg2) { }
-    internal static void wdf(FreeAncillaryEntry* self, int arg1) { }
-    internal static void wem(DisplayableInformationByLayout* self) { }
-    internal static void wne(DesignFitting* self, void* arg1, void* arg2, int arg3, int arg4) { }
-    internal static void wnw(DesignTerminal* self, void* arg1, void* arg2, int arg3, void* arg4) { }
-    internal static void wpk(ConstraintPatch* self, int arg1) { }
-    internal static LinearElementIO* wrb(LinearElementIO* self) { return self; }
-    internal static LinearGroupInfoIO* wrr(LinearGroupInfoIO* self) { return self; }
-    internal static void wsb(CadEnd* self, int arg1) { }
-    internal static void wsr(CircStraight* self, int arg1) { }
-    internal static void wsz(ConnectorBox* self, int arg1) { }
-    internal static void wtk(XMLWrapper* self, int arg1) { }
-    internal static void wts(CADFlex* self) { }
-    internal static void wtt(CADFlex* self, int arg1) { }
-    internal static void wuc(HosePipe* self, int arg1) { }
-    internal static void wvu(DataLocator* self, long arg1) { }
-    internal static void wxe(DesignReportBase* self, DesignReportBase* other) { }
-    internal static void wzg(WorksheetInfo* self, PrintJobType arg1, long arg2) { }
-    internal static void wzp(PrintInfo* self, long arg1, int arg2) { }
-    internal static void xaw(ChangeOrderList* self, ChangeOrderList* other) { }
-    internal static void xbm(ItemFolder* self) { }
-    internal static void xdk(BrowseItemFolder* self, BrowseItemFolder* other) { }
-    internal static void xdv(LineSegExpansion* self, int arg1, long arg2, long arg3) { }
-    internal static void xeb(LineSegment* self, int arg1) { }
-    internal static void xej(LineSegment* self) { }
-    internal static void xfv(JobDXFExport* self) { }
-    internal static void xga(JobEditNest* self, long arg1) { }
-    internal static void xgl(JobImportItem* self) { }
-    internal static void xhb(NCPartBatch* self, uint arg1, int arg2) { }
-    internal static void xhe(NCRequestForm* self) { }
-    internal static JobSelNode* xhm(JobSelNode* self, int arg1) { return self; }
-    internal static void xhw(JobSelSet* self, long arg1) { }
-    internal static void xih(JobErrNode* self, int arg1) { }
-    internal static void xil(JobErrNode* self) { }
-    internal static void xks(BatchImporter* self, long arg1) { }
-    internal static void xls(ItemPropertyPages* self) { }
-    internal static void xmi(EditMaintainedInfo* self) { }
-    internal static void xmu(ExportTemplate* self, int arg1, long arg2) { }
-    internal static void xnm(CustomEditJobInfo* self) { }
-    internal static void xoc(MatchItemProperties* self) { }
-    internal static PCFOptions* xoo(PCFOptions* self) { return self; }
-    internal static void xox(ExportPropertyWizard* self) { }
-    internal static void xrh(PostProcessorDll* self, long arg1, int arg2) { }
-    internal static void xso(SelectMachineForSheet* self) { }
-    internal static void xyx(SpoolOutput* self) { }
-    internal static void xyy(SpoolOutput* self, int arg1, int arg2, int arg3) { }
-    internal static void yjt(DesignLineTemplate* self) { }
-    internal static void yma(ImportFieldsInfo* self) { }
-    internal static void yog(BatchImportInfo* self) { }
-    internal static void yoo(JobViewDetails* self) { }
-    internal static void ypz(JobViewFrame* self) { }
-    internal static void yrm(TakeoffStruct* self, int arg1, uint arg2) { }
-    internal static void ysg(BatchConfig* self) { }
-    internal static void ysh(BatchConfig* self, int arg1) { }
-    internal static void ytb(TableNameLinker* self) { }
-    internal static void ytn(AppWelcomeForm* self) { }
-    internal static void yvc(ManageTemplatesDlg* self, ManageTemplatesDlg* other) { }
-    internal static void yvn(ExportProfilesDlg* self, ExportProfilesDlg* other) { }
-    internal static void ywp(DbEditor* self) { }
-    internal static void yyw(ProfilerStruct* self, int arg1, int arg2, int arg3) { }
-    internal static void yzw(EditRemnantStruct* self, int arg1, int arg2, int arg3) { }
-    internal static void yzz(RemnantEditorFrame* self) { }
-    internal static void zen(ViewIdListBase* self, ViewIdListBase* other) { }
-    internal static void zet(SectionDataBase* self, SectionDataBase* other) { }
-    internal static void zfz(ToolInfoBase* self, ToolInfoBase* other) { }
-    internal static void zgz(LinkListBase* self, LinkListBase* other) { }
-    internal static void zha(LinkListBase* self, int arg1) { }
-    internal static void zjd(StraightListBase* self, StraightListBase* other) { }
-    internal static void zlb(CacheBase* self, CacheBase* other) { }
-    internal static void zvv(NativeRecord* self, NativeRecord* other) { }
-    internal static void zxk(PointArray* self) { }
-    internal static void zzo(StatusListBase* self, StatusListBase* other) { }
+    internal static void InitMachineInfo(MachineInfo* self, int arg1) { }
+    internal static void DestructDecoilerMachine(DecoilerMachine* self) { }
+    internal static void InitDecoilerMachine(DecoilerMachine* self, long arg1) { }
+    internal static void DestructNestingOptions(NestingOptions* self) { }
+    internal static void DestructViewerInfo(ViewerInfo* self) { }
+    internal static void DestructTakeOffInfo(TakeOffInfo* self) { }
+    internal static void DestructAncillaryPart(AncillaryPart* self) { }
+    internal static void InitConnectorInfo(ConnectorInfo* self, long arg1) { }
+    internal static void DestructConnectorDatabase(ConnectorDatabase* self) { }
+    internal static void DestructStiffenerInfo(StiffenerInfo* self) { }
+    internal static void DestructStiffenerDatabase(StiffenerDatabase* self) { }
+    internal static void InitSplitterInfo(SplitterInfo* self, int arg1) { }
+    internal static void DestructEstimatingInfo(EstimatingInfo* self) { }
+    internal static void InitProductEntry(ProductEntry* self, long arg1, int arg2) { }
+    internal static void DestructTimesTableDatabase(TimesTableDatabase* self) { }
+    internal static void DestructPriceList(PriceList* self) { }
+    internal static void DestructSupplierGroup(SupplierGroup* self) { }
+    internal static void DestructSupplierGroupDatabase(SupplierGroupDatabase* self) { }
+    internal static void InitIsland(Island* self, CutType arg1) { }
+    internal static Def3D* ConstructDef3D(Def3D* self) { return self; }
+    internal static void InitFace3D(Face3D* self, uint arg1) { }
+    internal static void InitShell3D(Shell3D* self, uint arg1) { }
+    internal static CADEndInfo3D* ConstructCADEndInfo3D(CADEndInfo3D* self) { return self; }
+    internal static void DestructCADEndInfo3D(CADEndInfo3D* self) { }
+    internal static void SetPatternContents(Pattern* self, void* arg1) { }
+    internal static void DestructEditAddressBook(EditAddressBook* self) { }
+    internal static InsulationInfo* ConstructInsulationInfo(InsulationInfo* self) { return self; }
+    internal static void InitConnDef(ConnDef* self, int arg1, void* arg2, ConnectorType arg3, ConnectorEndType arg4) { }
+    internal static void InitSeamDef(SeamDef* self, int arg1, int arg2, int arg3, void* arg4) { }
+    internal static void InitSplitterDef(SplitterDef* self, int arg1) { }
+    internal static void InitDamperDef(DamperDef* self, int arg1, int arg2, void* arg3) { }
+    internal static AirturnDef* ConstructAirturnDef(AirturnDef* self, int arg1) { return self; }
+    internal static void DestructStiffenerDef(StiffenerDef* self) { }
+    internal static void InitStiffenerDef(StiffenerDef* self, int arg1) { }
+    internal static DimOptDef* ConstructDimOptDef(DimOptDef* self, int arg1, int arg2) { return self; }
+    internal static void DestructItemCost(ItemCost* self) { }
+    internal static CadPosInfo* ConstructCadPosInfo(CadPosInfo* self) { return self; }
+    internal static void InitStoredPart(StoredPart* self, void* arg1, int arg2) { }
+    internal static void InitFreeAncillaryEntry(FreeAncillaryEntry* self, int arg1) { }
+    internal static void DestructDisplayableInformationByLayout(DisplayableInformationByLayout* self) { }
+    internal static void InitDesignFitting(DesignFitting* self, void* arg1, void* arg2, int arg3, int arg4) { }
+    internal static void InitDesignTerminal(DesignTerminal* self, void* arg1, void* arg2, int arg3, void* arg4) { }
+    internal static void InitConstraintPatch(ConstraintPatch* self, int arg1) { }
+    internal static LinearElementIO* ConstructLinearElementIO(LinearElementIO* self) { return self; }
+    internal static LinearGroupInfoIO* ConstructLinearGroupInfoIO(LinearGroupInfoIO* self) { return self; }
+    internal static void InitCadEnd(CadEnd* self, int arg1) { }
+    internal static void InitCircStraight(CircStraight* self, int arg1) { }
+    internal static void InitConnectorBox(ConnectorBox* self, int arg1) { }
+    internal static void InitXMLWrapper(XMLWrapper* self, int arg1) { }
+    internal static void DestructCADFlex(CADFlex* self) { }
+    internal static void InitCADFlex(CADFlex* self, int arg1) { }
+    internal static void InitHosePipe(HosePipe* self, int arg1) { }
+    internal static void InitDataLocator(DataLocator* self, long arg1) { }
+    internal static void AssignDesignReportBase(DesignReportBase* self, DesignReportBase* other) { }
+    internal static void ConstructWorksheetInfo(WorksheetInfo* self, PrintJobType arg1, long arg2) { }
+    internal static void ConstructPrintInfo(PrintInfo* self, long arg1, int arg2) { }
+    internal static void AssignChangeOrderList(ChangeOrderList* self, ChangeOrderList* other) { }
+    internal static void DestructItemFolder(ItemFolder* self) { }
+    internal static void AssignBrowseItemFolder(BrowseItemFolder* self, BrowseItemFolder* other) { }
+    internal static void InitLineSegExpansion(LineSegExpansion* self, int arg1, long arg2, long arg3) { }
+    internal static void InitLineSegment(LineSegment* self, int arg1) { }
+    internal static void DestructLineSegment(LineSegment* self) { }
+    internal static void DestructJobDXFExport(JobDXFExport* self) { }
+    internal static void InitJobEditNest(JobEditNest* self, long arg1) { }
+    internal static void DestructJobImportItem(JobImportItem* self) { }
+    internal static void InitNCPartBatch(NCPartBatch* self, uint arg1, int arg2) { }
+    internal static void DestructNCRequestForm(NCRequestForm* self) { }
+    internal static JobSelNode* ConstructJobSelNode(JobSelNode* self, int arg1) { return self; }
+    internal static void InitJobSelSet(JobSelSet* self, long arg1) { }
+    internal static void InitJobErrNode(JobErrNode* self, int arg1) { }
+    internal static void DestructJobErrNode(JobErrNode* self) { }
+    internal static void InitBatchImporter(BatchImporter* self, long arg1) { }
+    internal static void DestructItemPropertyPages(ItemPropertyPages* self) { }
+    internal static void DestructEditMaintainedInfo(EditMaintainedInfo* self) { }
+    internal static void InitExportTemplate(ExportTemplate* self, int arg1, long arg2) { }
+    internal static void DestructCustomEditJobInfo(CustomEditJobInfo* self) { }
+    internal static void DestructMatchItemProperties(MatchItemProperties* self) { }
+    internal static PCFOptions* ConstructPCFOptions(PCFOptions* self) { return self; }
+    internal static void DestructExportPropertyWizard(ExportPropertyWizard* self) { }
+    internal static void InitPostProcessorDll(PostProcessorDll* self, long arg1, int arg2) { }
+    internal static void DestructSelectMachineForSheet(SelectMachineForSheet* self) { }
+    internal static void DestructSpoolOutput(SpoolOutput* self) { }
+    internal static void InitSpoolOutput(SpoolOutput* self, int arg1, int arg2, int arg3) { }
+    internal static void DestructDesignLineTemplate(DesignLineTemplate* self) { }
+    internal static void DestructImportFieldsInfo(ImportFieldsInfo* self) { }
+    internal static void DestructBatchImportInfo(BatchImportInfo* self) { }
+    internal static void DestructJobViewDetails(JobViewDetails* self) { }
+    internal static void DestructJobViewFrame(JobViewFrame* self) { }
+    internal static void InitTakeoffStruct(TakeoffStruct* self, int arg1, uint arg2) { }
+    internal static void DestructBatchConfig(BatchConfig* self) { }
+    internal static void InitBatchConfig(BatchConfig* self, int arg1) { }
+    internal static void DestructTableNameLinker(TableNameLinker* self) { }
+    internal static void DestructAppWelcomeForm(AppWelcomeForm* self) { }
+    internal static void AssignManageTemplatesDlg(ManageTemplatesDlg* self, ManageTemplatesDlg* other) { }
+    internal static void AssignExportProfilesDlg(ExportProfilesDlg* self, ExportProfilesDlg* other) { }
+    internal static void DestructDbEditor(DbEditor* self) { }
+    internal static void InitProfilerStruct(ProfilerStruct* self, int arg1, int arg2, int arg3) { }
+    internal static void InitEditRemnantStruct(EditRemnantStruct* self, int arg1, int arg2, int arg3) { }
+    internal static void DestructRemnantEditorFrame(RemnantEditorFrame* self) { }
+    internal static void AssignViewIdListBase(ViewIdListBase* self, ViewIdListBase* other) { }
+    internal static void AssignSectionDataBase(SectionDataBase* self, SectionDataBase* other) { }
+    internal static void AssignToolInfoBase(ToolInfoBase* self, ToolInfoBase* other) { }
+    internal static void AssignLinkListBase(LinkListBase* self, LinkListBase* other) { }
+    internal static void ClearLinkListBase(LinkListBase* self, int arg1) { }
+    internal static void AssignStraightListBase(StraightListBase* self, StraightListBase* other) { }
+    internal static void AssignCacheBase(CacheBase* self, CacheBase* other) { }
+    internal static void AssignNativeRecord(NativeRecord* self, NativeRecord* other) { }
+    internal static void ReleasePointArray(PointArray* self) { }
+    internal static void AssignStatusListBase(StatusListBase* self, StatusListBase* other) { }
 }
