@@ -24,7 +24,7 @@ namespace std
     internal struct ei { }
 }
 
-// The web-service client that Module1.6.cs imports; nothing from it is used.
+// The web-service client that Module1.DesignInterfaces.cs imports; nothing from it is used.
 namespace FabricationWebServices { }
 
 internal struct _FILETIME { }
