@@ -1,5 +1,3 @@
-using FabricationWebServices;
-
 internal unsafe partial class Module1
 {
     /// <summary>

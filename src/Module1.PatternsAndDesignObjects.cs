@@ -1,5 +1,3 @@
-using System;
-
 internal unsafe partial class Module1
 {
     internal static unsafe int CheckRodAttachment(Pattern* pattern, Point3D* test, Point3D* rodDir, Point3D* attachmentPoint, MapReal* maxDistanceFromBearer, MapReal* minDistanceFromCentre)

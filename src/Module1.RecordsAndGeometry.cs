@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 internal partial class Module1
 {
     /// <summary>

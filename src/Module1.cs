@@ -1,6 +1,4 @@
-using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Resources;
 
 internal unsafe partial class Module1
 {

@@ -24,9 +24,6 @@ namespace std
     internal struct ei { }
 }
 
-// The web-service client that Module1.DesignInterfaces.cs imports; nothing from it is used.
-namespace FabricationWebServices { }
-
 internal struct _FILETIME { }
 internal struct _variant_t { }
 internal struct ActivateAppEvt { }
