@@ -8,9 +8,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteZoneLayout(ZoneLayout* self, uint flags)
 	{
 		DestructZoneLayout(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)288);
+			delete((void*)self, 288ul);
 		}
 		return (void*)self;
 	}
@@ -23,9 +23,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIgnorePropertiesDlg(IgnorePropertiesDlg* self, uint flags)
 	{
 		DestructIgnorePropertiesDlg(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)712);
+			delete((void*)self, 712ul);
 		}
 		return (void*)self;
 	}
@@ -125,9 +125,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteDesignReportBase(DesignReportBase* self, uint flags)
 	{
 		DestructDesignReportBase(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)928);
+			delete((void*)self, 928ul);
 		}
 		return (void*)self;
 	}
@@ -162,9 +162,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteDesignReportItem(DesignReportItem* self, uint flags)
 	{
 		DestructDesignReportBase((DesignReportBase*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)928);
+			delete((void*)self, 928ul);
 		}
 		return (void*)self;
 	}
@@ -199,9 +199,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteDesignReportAncillary(DesignReportAncillary* self, uint flags)
 	{
 		DestructDesignReportBase((DesignReportBase*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)928);
+			delete((void*)self, 928ul);
 		}
 		return (void*)self;
 	}
@@ -236,9 +236,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteDesignReportNest(DesignReportNest* self, uint flags)
 	{
 		DestructDesignReportBase((DesignReportBase*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)928);
+			delete((void*)self, 928ul);
 		}
 		return (void*)self;
 	}
@@ -273,9 +273,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteDesignReportLinearNest(DesignReportLinearNest* self, uint flags)
 	{
 		DestructDesignReportBase((DesignReportBase*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)928);
+			delete((void*)self, 928ul);
 		}
 		return (void*)self;
 	}
@@ -310,9 +310,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteDesignReportPart(DesignReportPart* self, uint flags)
 	{
 		DestructDesignReportBase((DesignReportBase*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)928);
+			delete((void*)self, 928ul);
 		}
 		return (void*)self;
 	}
@@ -347,9 +347,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteDesignReportMachineUse(DesignReportMachineUse* self, uint flags)
 	{
 		DestructDesignReportBase((DesignReportBase*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)928);
+			delete((void*)self, 928ul);
 		}
 		return (void*)self;
 	}
@@ -367,9 +367,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteWorksheetInfo(WorksheetInfo* self, uint flags)
 	{
 		DestructWorksheetInfo(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1328);
+			delete((void*)self, 1328ul);
 		}
 		return (void*)self;
 	}
@@ -382,9 +382,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteNestPrintSetup(NestPrintSetup* self, uint flags)
 	{
 		DestructNestPrintSetup(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)904);
+			delete((void*)self, 904ul);
 		}
 		return (void*)self;
 	}
@@ -400,9 +400,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditLayout(EditLayout* self, uint flags)
 	{
 		DestructEditLayout(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)848);
+			delete((void*)self, 848ul);
 		}
 		return (void*)self;
 	}
@@ -410,9 +410,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditLabelLayout(EditLabelLayout* self, uint flags)
 	{
 		DestructEditLabelLayout(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1232);
+			delete((void*)self, 1232ul);
 		}
 		return (void*)self;
 	}
@@ -420,9 +420,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditWorksheets(EditWorksheets* self, uint flags)
 	{
 		DestructEditWorksheets(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)2304);
+			delete((void*)self, 2304ul);
 		}
 		return (void*)self;
 	}
@@ -430,9 +430,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteBatchPrintJob(BatchPrintJob* self, uint flags)
 	{
 		DestructBatchPrintJob(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)920);
+			delete((void*)self, 920ul);
 		}
 		return (void*)self;
 	}
@@ -440,9 +440,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteChangeOrderList(ChangeOrderList* self, uint flags)
 	{
 		DestructChangeOrderList(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)880);
+			delete((void*)self, 880ul);
 		}
 		return (void*)self;
 	}
@@ -455,9 +455,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditCustomOrderList(EditCustomOrderList* self, uint flags)
 	{
 		DestructEditCustomOrderList(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1104);
+			delete((void*)self, 1104ul);
 		}
 		return (void*)self;
 	}
@@ -470,9 +470,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteItemFolder(ItemFolder* self, uint flags)
 	{
 		DestructItemFolder(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)112);
+			delete((void*)self, 112ul);
 		}
 		return (void*)self;
 	}
@@ -485,9 +485,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteItemDirectories(ItemDirectories* self, uint flags)
 	{
 		DestructItemDirectories(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)176);
+			delete((void*)self, 176ul);
 		}
 		return (void*)self;
 	}
@@ -500,9 +500,9 @@ internal partial class Module1
 	internal static unsafe void* DeletePageTreeView(PageTreeView* self, uint flags)
 	{
 		DestructPageTreeView(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)672);
+			delete((void*)self, 672ul);
 		}
 		return (void*)self;
 	}
@@ -510,9 +510,9 @@ internal partial class Module1
 	internal static unsafe void* DeletePageViewItem(PageViewItem* self, uint flags)
 	{
 		DestructPageViewItem(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)200);
+			delete((void*)self, 200ul);
 		}
 		return (void*)self;
 	}
@@ -525,9 +525,9 @@ internal partial class Module1
 	internal static unsafe void* DeletePageView(PageView* self, uint flags)
 	{
 		DestructPageView(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1552);
+			delete((void*)self, 1552ul);
 		}
 		return (void*)self;
 	}
@@ -535,9 +535,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteBrowseItemFolder(BrowseItemFolder* self, uint flags)
 	{
 		DestructBrowseItemFolder(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)872);
+			delete((void*)self, 872ul);
 		}
 		return (void*)self;
 	}
@@ -562,9 +562,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteSaveToItemFolder(SaveToItemFolder* self, uint flags)
 	{
 		DestructBrowseItemFolder((BrowseItemFolder*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)872);
+			delete((void*)self, 872ul);
 		}
 		return (void*)self;
 	}
@@ -592,9 +592,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteLineSegment(LineSegment* self, uint flags)
 	{
 		DestructLineSegment(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)384);
+			delete((void*)self, 384ul);
 		}
 		return (void*)self;
 	}
@@ -607,9 +607,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteMultipleServiceLineObj(MultipleServiceLineObj* self, uint flags)
 	{
 		DestructMultipleServiceLineObj(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)312);
+			delete((void*)self, 312ul);
 		}
 		return (void*)self;
 	}
@@ -617,9 +617,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteJobDXFExport(JobDXFExport* self, uint flags)
 	{
 		DestructJobDXFExport(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)88);
+			delete((void*)self, 88ul);
 		}
 		return (void*)self;
 	}
@@ -632,9 +632,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteJobImportItem(JobImportItem* self, uint flags)
 	{
 		DestructJobImportItem(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)128);
+			delete((void*)self, 128ul);
 		}
 		return (void*)self;
 	}
@@ -657,9 +657,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteNCRequestForm(NCRequestForm* self, uint flags)
 	{
 		DestructNCRequestForm(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)784);
+			delete((void*)self, 784ul);
 		}
 		return (void*)self;
 	}
@@ -741,9 +741,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteJobErrNode(JobErrNode* self, uint flags)
 	{
 		DestructJobErrNode(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)184);
+			delete((void*)self, 184ul);
 		}
 		return (void*)self;
 	}
@@ -756,9 +756,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteFabricationJob(FabricationJob* self, uint flags)
 	{
 		DestructFabricationJob(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)2960);
+			delete((void*)self, 2960ul);
 		}
 		return (void*)self;
 	}
@@ -807,9 +807,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteProfiledBrowser(ProfiledBrowser* self, uint flags)
 	{
 		DestructProfiledBrowser(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)2040);
+			delete((void*)self, 2040ul);
 		}
 		return (void*)self;
 	}
@@ -817,9 +817,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEnterItem(EnterItem* self, uint flags)
 	{
 		DestructEnterItem(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)912);
+			delete((void*)self, 912ul);
 		}
 		return (void*)self;
 	}
@@ -827,9 +827,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteItemPropertyPages(ItemPropertyPages* self, uint flags)
 	{
 		DestructItemPropertyPages(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)4272);
+			delete((void*)self, 4272ul);
 		}
 		return (void*)self;
 	}
@@ -837,9 +837,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEnterCollection(EnterCollection* self, uint flags)
 	{
 		DestructEnterCollection(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)4040);
+			delete((void*)self, 4040ul);
 		}
 		return (void*)self;
 	}
@@ -847,9 +847,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEnterCatLibrary(EnterCatLibrary* self, uint flags)
 	{
 		DestructEnterCatLibrary(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)3976);
+			delete((void*)self, 3976ul);
 		}
 		return (void*)self;
 	}
@@ -857,9 +857,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditMaintainedInfo(EditMaintainedInfo* self, uint flags)
 	{
 		DestructEditMaintainedInfo(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1040);
+			delete((void*)self, 1040ul);
 		}
 		return (void*)self;
 	}
@@ -877,9 +877,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteExportTemplate(ExportTemplate* self, uint flags)
 	{
 		DestructExportTemplate(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1712);
+			delete((void*)self, 1712ul);
 		}
 		return (void*)self;
 	}
@@ -887,9 +887,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteExportDataWizard(ExportDataWizard* self, uint flags)
 	{
 		DestructExportDataWizard(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)984);
+			delete((void*)self, 984ul);
 		}
 		return (void*)self;
 	}
@@ -902,9 +902,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteCustomEditJobInfo(CustomEditJobInfo* self, uint flags)
 	{
 		DestructCustomEditJobInfo(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1144);
+			delete((void*)self, 1144ul);
 		}
 		return (void*)self;
 	}
@@ -924,9 +924,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteMatchItemProperties(MatchItemProperties* self, uint flags)
 	{
 		DestructMatchItemProperties(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)968);
+			delete((void*)self, 968ul);
 		}
 		return (void*)self;
 	}
@@ -968,9 +968,9 @@ internal partial class Module1
 	internal static unsafe void* DeletePCFOptions(PCFOptions* self, uint flags)
 	{
 		DestructPCFOptions(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)32);
+			delete((void*)self, 32ul);
 		}
 		return (void*)self;
 	}
@@ -1002,9 +1002,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteExportPropertyWizard(ExportPropertyWizard* self, uint flags)
 	{
 		DestructExportPropertyWizard(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1184);
+			delete((void*)self, 1184ul);
 		}
 		return (void*)self;
 	}
@@ -1034,9 +1034,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteMachiningOptions(MachiningOptions* self, uint flags)
 	{
 		DestructMachiningOptions(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)56);
+			delete((void*)self, 56ul);
 		}
 		return (void*)self;
 	}
@@ -1064,9 +1064,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteNestGroup(NestGroup* self, uint flags)
 	{
 		DestructNestGroup(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)360);
+			delete((void*)self, 360ul);
 		}
 		return (void*)self;
 	}
@@ -1091,9 +1091,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteDefineSheetOrder(DefineSheetOrder* self, uint flags)
 	{
 		DestructChangeOrderList((ChangeOrderList*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)880);
+			delete((void*)self, 880ul);
 		}
 		return (void*)self;
 	}
@@ -1106,9 +1106,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteSheetArchive(SheetArchive* self, uint flags)
 	{
 		DestructSheetArchive(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)1312);
+			delete((void*)self, 1312ul);
 		}
 		return (void*)self;
 	}
@@ -1126,9 +1126,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteNCConfiguration(NCConfiguration* self, uint flags)
 	{
 		DestructStandardPropertyDialog((StandardPropertyDialog*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)904);
+			delete((void*)self, 904ul);
 		}
 		return (void*)self;
 	}
@@ -1141,9 +1141,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteMachineCombo(MachineCombo* self, uint flags)
 	{
 		DestructComboBox((ComboBox*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)544);
+			delete((void*)self, 544ul);
 		}
 		return (void*)self;
 	}
@@ -1156,9 +1156,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteAutoNestPreferencesPage(AutoNestPreferencesPage* self, uint flags)
 	{
 		DestructPropertyPage((PropertyPage*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)720);
+			delete((void*)self, 720ul);
 		}
 		return (void*)self;
 	}
@@ -1171,9 +1171,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteAutoNestRotaryOptions(AutoNestRotaryOptions* self, uint flags)
 	{
 		DestructPropertyPage((PropertyPage*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)712);
+			delete((void*)self, 712ul);
 		}
 		return (void*)self;
 	}
@@ -1181,9 +1181,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteAutoNestShearOptions(AutoNestShearOptions* self, uint flags)
 	{
 		DestructAutoNestShearOptions(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)792);
+			delete((void*)self, 792ul);
 		}
 		return (void*)self;
 	}
@@ -1191,9 +1191,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteSelectMachineForSheet(SelectMachineForSheet* self, uint flags)
 	{
 		DestructSelectMachineForSheet(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)944);
+			delete((void*)self, 944ul);
 		}
 		return (void*)self;
 	}
@@ -1217,9 +1217,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditWorkShop(EditWorkShop* self, uint flags)
 	{
 		DestructEditWorkShop(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)816);
+			delete((void*)self, 816ul);
 		}
 		return (void*)self;
 	}
@@ -1227,9 +1227,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditFilters(EditFilters* self, uint flags)
 	{
 		DestructEditFilters(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)712);
+			delete((void*)self, 712ul);
 		}
 		return (void*)self;
 	}
@@ -1237,9 +1237,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditDecoilers(EditDecoilers* self, uint flags)
 	{
 		DestructEditDecoilers(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)712);
+			delete((void*)self, 712ul);
 		}
 		return (void*)self;
 	}
@@ -1252,9 +1252,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteEditDecoilerMachine(EditDecoilerMachine* self, uint flags)
 	{
 		DestructStandardPropertyDialog((StandardPropertyDialog*)self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)904);
+			delete((void*)self, 904ul);
 		}
 		return (void*)self;
 	}
@@ -1262,9 +1262,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteManToEstComparison(ManToEstComparison* self, uint flags)
 	{
 		DestructManToEstComparison(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)968);
+			delete((void*)self, 968ul);
 		}
 		return (void*)self;
 	}
@@ -1318,9 +1318,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOTables(IOTables* self, uint flags)
 	{
 		DestructIOTables(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)800);
+			delete((void*)self, 800ul);
 		}
 		return (void*)self;
 	}
@@ -1328,9 +1328,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOSpecs(IOSpecs* self, uint flags)
 	{
 		DestructIOSpecs(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1338,9 +1338,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOInsSpecs(IOInsSpecs* self, uint flags)
 	{
 		DestructIOInsSpecs(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1348,9 +1348,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOConns(IOConns* self, uint flags)
 	{
 		DestructIOConns(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1358,9 +1358,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOSeams(IOSeams* self, uint flags)
 	{
 		DestructIOSeams(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1368,9 +1368,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOStiffeners(IOStiffeners* self, uint flags)
 	{
 		DestructIOStiffeners(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1378,9 +1378,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOSupports(IOSupports* self, uint flags)
 	{
 		DestructIOSupports(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1388,9 +1388,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIODampers(IODampers* self, uint flags)
 	{
 		DestructIODampers(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1398,9 +1398,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOAirturns(IOAirturns* self, uint flags)
 	{
 		DestructIOAirturns(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1408,9 +1408,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOSplitters(IOSplitters* self, uint flags)
 	{
 		DestructIOSplitters(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
@@ -1418,9 +1418,9 @@ internal partial class Module1
 	internal static unsafe void* DeleteIOAncillary(IOAncillary* self, uint flags)
 	{
 		DestructIOAncillary(self);
-		if ((flags & (uint)1) != 0U)
+		if ((flags & 1u) != 0u)
 		{
-			delete((void*)self, (ulong)776);
+			delete((void*)self, 776ul);
 		}
 		return (void*)self;
 	}
