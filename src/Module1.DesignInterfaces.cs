@@ -333,7 +333,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static UniqueId* GetNextUniqueId(DesignInterface* self, UniqueId* result, UniqueId* current)
     {
-        *(long*)(result) = (long)0;
+        *(long*)result = 0L;
         return result;
     }
 
@@ -348,7 +348,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static UniqueId* PickObjectAtPoint(DesignInterface* self, UniqueId* result, int prompt, char* promptTxt, Point3D* selpoint)
     {
-        *(long*)(result) = (long)0;
+        *(long*)result = 0L;
         return result;
     }
 
@@ -559,7 +559,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static UniqueId* GetDefaultUniqueId(DesignInterface* self, UniqueId* result)
     {
-        *(long*)(result) = (long)0;
+        *(long*)result = 0L;
         return result;
     }
 
@@ -586,7 +586,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static UniqueId* GetObjectIdFor(DesignInterface* self, UniqueId* result, uint what)
     {
-        *(long*)(result) = (long)0;
+        *(long*)result = 0L;
         return result;
     }
 
@@ -753,7 +753,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static UniqueId* GetNewServiceLineId(MSLInterface* self, UniqueId* result)
     {
-        *(long*)(result) = (long)0;
+        *(long*)result = 0L;
         return result;
     }
 
@@ -1042,17 +1042,15 @@ internal unsafe partial class Module1
     /// </summary>
     internal static ulong GetWideStringLength(char* _First)
     {
-        long length;
         // The first unit is read as ushort so that the zero test is an exact 16-bit comparison.
         if (*(ushort*)_First == 0)
         {
-            length = (long)0;
+            return 0;
         }
         else
         {
-            length = (long)wcslen(_First);
+            return wcslen(_First);
         }
-        return (ulong)length;
     }
 
 
@@ -1160,7 +1158,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static std._Container_base12* AssignContainerBase(std._Container_base12* self, std._Container_base12* other)
     {
-        *((long*)(self)) = (long)0;
+        *(long*)self = 0L;
         return self;
     }
 

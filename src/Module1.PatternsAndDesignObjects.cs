@@ -58,16 +58,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe int IsDepthGreaterThanWidth(Pattern* pattern, MapReal* width, MapReal* depth)
     {
-        int result;
         // MapReal is read as a raw double at its address. The layout of MapReal must keep the
         // value as its first eight bytes.
         double depthValue = *(double*)depth;
         double widthValue = *(double*)width;
         // For equal values both tests fail and the result is 0. NaN in either value also gives 0,
         // because every ordered comparison with NaN is false.
-        result = ((depthValue != widthValue && depthValue > widthValue + 1E-09) ? 1 : 0);
-        // The result is only ever 0 or 1, so narrowing it to byte does not change it.
-        return (byte)result;
+        return depthValue != widthValue && depthValue > widthValue + 1E-09 ? 1 : 0;
     }
 
     /// <summary>
@@ -76,12 +73,10 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe int IsWidthGreaterThanDepth(Pattern* pattern, MapReal* width, MapReal* depth)
     {
-        int result;
         double widthValue = *(double*)width;
         double depthValue = *(double*)depth;
         // Width 20.0 against depth 19.9 gives 1. Width 20.0 against depth 20.0 gives 0.
-        result = ((widthValue != depthValue && widthValue > depthValue + 1E-09) ? 1 : 0);
-        return (byte)result;
+        return widthValue != depthValue && widthValue > depthValue + 1E-09 ? 1 : 0;
     }
 
     internal static unsafe int ValidatePoints(Pattern* pattern, PointArray* pts)

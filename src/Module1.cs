@@ -8,7 +8,7 @@ internal unsafe partial class Module1
 		/// </summary>
 		internal static unsafe char* CopyWideChars(char* _S1, char* _S2, ulong _N)
         {
-            return (char*)memcpy(_S1, _S2, _N * (ulong)2);
+            return (char*)memcpy(_S1, _S2, _N * 2ul);
         }
 
         /// <summary>
@@ -17,7 +17,7 @@ internal unsafe partial class Module1
         /// </summary>
         internal static unsafe char* wmemmove(char* _S1, char* _S2, ulong _N)
         {
-            return (char*)memmove(_S1, _S2, _N * (ulong)2);
+            return (char*)memmove(_S1, _S2, _N * 2ul);
         }
 
 		/// <summary>
@@ -57,11 +57,11 @@ internal unsafe partial class Module1
         [return: MarshalAs(UnmanagedType.U1)]
         internal static unsafe bool IsRealGreater(MapReal* self, MapReal* other)
         {
-            double num = *( double* )self;
-            double num2 = *( double* )other;
+            double value = *( double* )self;
+            double otherValue = *( double* )other;
             // The inequality test comes first, so two equal values return false without doing the
             // addition.
-            return num != num2 && num > num2 + 1e-09;
+            return value != otherValue && value > otherValue + 1e-09;
         }
 
 		internal static unsafe void* AllocateHeapBlock(MapHeap* self, ulong sz) { return AllocFromHeap(self, sz); }
@@ -137,7 +137,7 @@ internal unsafe partial class Module1
         /// <summary>
         /// A wSize has the same layout as a wPoint, so it shares the two-int view at offset zero.
         /// </summary>
-        internal static unsafe int* GetSizeInts(wSize* self) { return ( int* )(( wPoint* )self); }
+        internal static unsafe int* GetSizeInts(wSize* self) { return ( int* )self; }
 
         internal static unsafe int* GetPointInts(wPoint* self){ return ( int* )self; }
 
@@ -158,7 +158,7 @@ internal unsafe partial class Module1
 		/// The colour is stored as a signed int and handed back as its unsigned bit pattern, so no
 		/// bits change.
 		/// </summary>
-		internal static unsafe uint GetColorValue(wColor* self) { return ( uint )(*( int* )((wColor* )self)); }
+		internal static unsafe uint GetColorValue(wColor* self) { return ( uint )(*( int* )self); }
 		internal static unsafe void ResetColor(wColor* self) { SetColorValue(self, 0u); }
         /// <summary>
         /// The ulong is reinterpreted as a signed long, so values above long.MaxValue are stored as
